@@ -218,17 +218,21 @@ namespace Java.Interop {
 				return c;
 			c = new JClass { Name = t.GetCustomAttribute<JavaClassAttribute> ().Name, Impl = t, IsInterface = t.IsInterface };
 			byType [t] = classes [c.Name] = c;
+			// C# bases without [JavaClass] are part of this Java class; the nearest one with it is the superclass.
+			var parts = new List<Type> { t };
 			if (!t.IsInterface) {
 				for (var b = t.BaseType; b != null && c.Super == null; b = b.BaseType)
 					if (b.GetCustomAttribute<JavaClassAttribute> () != null)
 						c.Super = Define (b);
+					else
+						parts.Add (b);
 			}
-			var inherited = t.BaseType?.GetInterfaces () ?? new Type [0];
+			var inherited = c.Super?.Impl.GetInterfaces () ?? new Type [0];
 			foreach (var i in t.GetInterfaces ().Except (inherited))
 				if (i.GetCustomAttribute<JavaClassAttribute> () != null)
 					c.Interfaces.Add (Define (i));
 			var flags = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-			foreach (var m in t.GetMethods (flags)) {
+			foreach (var m in parts.SelectMany (p => p.GetMethods (flags))) {
 				var a = m.GetCustomAttribute<JavaMethodAttribute> ();
 				if (a != null)
 					c.Methods [a.Name + a.Signature] = new JMethod {
