@@ -12,7 +12,7 @@ using Android.Runtime;
 
 namespace Java.Interop {
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface, Inherited = false)]
 	sealed class JavaClassAttribute : Attribute {
 		public JavaClassAttribute (string name) { Name = name; }
 		public string Name { get; }
@@ -527,6 +527,6 @@ namespace Java.Interop {
 
 		public static string JniName (Type t) => t.GetCustomAttribute<RegisterAttribute> (false).Name;
 
-		public static IntPtr ClassRef (Type t) => Ref (FindClass (JniName (BoundType (t))));
+		public static IntPtr ClassRef (Type t) => Ref (FindClass (JniName (t.IsInterface ? t : BoundType (t))));
 	}
 }
