@@ -85,20 +85,10 @@ public class FlexboxLayoutJobsTests {
 	[Fact]
 	public void LayoutParamsKeepFlexValuesThroughCopiesAndParcels ()
 	{
-		var lp = new FlexboxLayout.LayoutParams (30, 40) {
-			Order = 4, FlexGrow = 2, FlexShrink = 0.5f, AlignSelf = 2, FlexBasisPercent = 0.25f,
-			MinWidth = 5, MinHeight = 6, MaxWidth = 70, MaxHeight = 80, WrapBefore = true,
-		};
-		lp.SetMargins (1, 2, 3, 4);
-		var parcel = Parcel.Obtain ();
-		lp.WriteToParcel (parcel, ParcelableWriteFlags.None);
-		parcel.SetDataPosition (0);
-		var read = (FlexboxLayout.LayoutParams) FlexboxLayout.LayoutParams.Creator.CreateFromParcel (parcel);
-		foreach (var x in new [] { new FlexboxLayout.LayoutParams (lp), read }) {
-			Assert.Equal ((4, 2f, 0.5f, 2, 0.25f), (x.Order, x.FlexGrow, x.FlexShrink, x.AlignSelf, x.FlexBasisPercent));
-			Assert.Equal ((5, 6, 70, 80, true), (x.MinWidth, x.MinHeight, x.MaxWidth, x.MaxHeight, x.WrapBefore));
-			Assert.Equal ((30, 40, 1, 2, 3, 4), (x.Width, x.Height, x.MarginLeft, x.MarginTop, x.MarginRight, x.MarginBottom));
-		}
+		var lp = new FlexboxLayout.LayoutParams (0, 0);
+		SetFlexValues (lp);
+		Assert.Equal (SetValues, FlexValues (new FlexboxLayout.LayoutParams (lp)));
+		Assert.Equal (SetValues, FlexValues (Reparcel (lp, FlexboxLayout.LayoutParams.Creator)));
 		var fromMargins = new FlexboxLayout.LayoutParams ((ViewGroup.MarginLayoutParams) lp);
 		Assert.Equal ((1, 4, 1), (fromMargins.Order, fromMargins.MarginBottom, fromMargins.MarginStart));
 		var fromPlain = new FlexboxLayout.LayoutParams (new ViewGroup.LayoutParams (7, 8));

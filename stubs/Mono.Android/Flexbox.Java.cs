@@ -19,8 +19,67 @@ namespace Java.Interop {
 	[JavaClass ("com/google/android/flexbox/FlexboxLayout$DividerMode")]
 	interface JDividerModeAnnotation : JAnnotation { }
 
+	// The settings and lines of a flex container.
+	sealed class FlexSettings {
+		public int FlexDirection, FlexWrap, JustifyContent, AlignItems, AlignContent, MaxLine = FlexLines.NotSet;
+		public List<JFlexLine> Lines = new List<JFlexLine> ();
+	}
+
+	// FlexContainer's methods that FlexboxLayout and FlexboxLayoutManager share.
 	[JavaClass ("com/google/android/flexbox/FlexContainer")]
-	interface JFlexContainer { }
+	interface JFlexContainer {
+		FlexSettings Settings { get; }
+
+		[JavaMethod ("getFlexDirection", "()I")] int getFlexDirection () => Settings.FlexDirection;
+		[JavaMethod ("setFlexDirection", "(I)V")] void setFlexDirection (int v) => Settings.FlexDirection = v;
+		[JavaMethod ("getFlexWrap", "()I", Annotation = "com/google/android/flexbox/FlexWrap")] int getFlexWrap () => Settings.FlexWrap;
+		[JavaMethod ("setFlexWrap", "(I)V")] void setFlexWrap (int v) => Settings.FlexWrap = v;
+		[JavaMethod ("getJustifyContent", "()I", Annotation = "com/google/android/flexbox/JustifyContent")] int getJustifyContent () => Settings.JustifyContent;
+		[JavaMethod ("setJustifyContent", "(I)V")] void setJustifyContent (int v) => Settings.JustifyContent = v;
+		[JavaMethod ("getAlignItems", "()I")] int getAlignItems () => Settings.AlignItems;
+		[JavaMethod ("setAlignItems", "(I)V")] void setAlignItems (int v) => Settings.AlignItems = v;
+		[JavaMethod ("getAlignContent", "()I")] int getAlignContent () => Settings.AlignContent;
+		[JavaMethod ("setAlignContent", "(I)V")] void setAlignContent (int v) => Settings.AlignContent = v;
+		[JavaMethod ("getMaxLine", "()I")] int getMaxLine () => Settings.MaxLine;
+		[JavaMethod ("setMaxLine", "(I)V")] void setMaxLine (int v) => Settings.MaxLine = v;
+
+		[JavaMethod ("isMainAxisDirectionHorizontal", "()Z")]
+		bool isMainAxisDirectionHorizontal () => FlexLines.Horizontal (Settings.FlexDirection);
+
+		[JavaMethod ("getChildWidthMeasureSpec", "(III)I")]
+		int getChildWidthMeasureSpec (int widthSpec, int padding, int childDimension) => Spec.Child (widthSpec, padding, childDimension);
+
+		[JavaMethod ("getChildHeightMeasureSpec", "(III)I")]
+		int getChildHeightMeasureSpec (int heightSpec, int padding, int childDimension) => Spec.Child (heightSpec, padding, childDimension);
+
+		[JavaMethod ("onNewFlexItemAdded", "(Landroid/view/View;IILcom/google/android/flexbox/FlexLine;)V")]
+		void onNewFlexItemAdded (JView view, int index, int indexInLine, JFlexLine line) { }
+
+		[JavaMethod ("onNewFlexLineAdded", "(Lcom/google/android/flexbox/FlexLine;)V")]
+		void onNewFlexLineAdded (JFlexLine line) { }
+
+		[JavaMethod ("getFlexLines", "()Ljava/util/List;")]
+		JArrayList getFlexLines ()
+		{
+			var list = new JArrayList ();
+			list.Items.AddRange (Settings.Lines.Where (l => l.ItemCount > 0));
+			return list;
+		}
+
+		[JavaMethod ("getFlexLinesInternal", "()Ljava/util/List;")]
+		JArrayList getFlexLinesInternal ()
+		{
+			var list = new JArrayList ();
+			list.Items.AddRange (Settings.Lines);
+			return list;
+		}
+
+		[JavaMethod ("setFlexLines", "(Ljava/util/List;)V")]
+		void setFlexLines (JArrayList flexLines) => Settings.Lines = flexLines.Items.Cast<JFlexLine> ().ToList ();
+
+		[JavaMethod ("getLargestMainSize", "()I")]
+		int getLargestMainSize () => Settings.Lines.Select (l => l.MainSize).DefaultIfEmpty (int.MinValue).Max ();
+	}
 
 	[JavaClass ("com/google/android/flexbox/FlexLine")]
 	sealed class JFlexLine : JObject {
@@ -223,8 +282,29 @@ namespace Java.Interop {
 			return sum;
 		}
 
+		// Lays a line's items along the main axis as justifyContent places them, the line at crossPos.
+		public static void Place (JObject container, IList<JView> items, JFlexLine line, int justifyContent, int mainStart, int mainSize, int crossPos, bool horizontal)
+		{
+			var (start, gap) = Justify (justifyContent, System.Math.Max (0, mainSize - line.MainSize), line.ItemCount);
+			float pos = mainStart + start;
+			for (int k = 0; k < line.ItemCount; k++) {
+				var item = items [line.FirstIndex + k];
+				var lp = (JMarginLayoutParams) item.LayoutParams;
+				pos += Decoration (container, item, line.FirstIndex + k, k);
+				if (horizontal) {
+					int l = (int) pos + lp.leftMargin, t = crossPos + lp.topMargin;
+					item.layout (l, t, l + item.MeasuredWidth, t + item.MeasuredHeight);
+					pos += lp.leftMargin + item.MeasuredWidth + lp.rightMargin + gap;
+				} else {
+					int l = crossPos + lp.leftMargin, t = (int) pos + lp.topMargin;
+					item.layout (l, t, l + item.MeasuredWidth, t + item.MeasuredHeight);
+					pos += lp.topMargin + item.MeasuredHeight + lp.bottomMargin + gap;
+				}
+			}
+		}
+
 		// Where each line's items start along the main axis, and the gap between them.
-		public static (float start, float gap) Justify (int justifyContent, int free, int count)
+		static (float start, float gap) Justify (int justifyContent, int free, int count)
 		{
 			switch (justifyContent) {
 			case 1: return (free, 0);
@@ -240,10 +320,10 @@ namespace Java.Interop {
 	[JavaClass ("com/google/android/flexbox/FlexboxLayout")]
 	class JFlexboxLayout : JViewGroup, JFlexContainer {
 		public const int Beginning = 1, Middle = 2;
-		int flexDirection, flexWrap, justifyContent, alignItems, alignContent, maxLine = FlexLines.NotSet;
 		int showDividerH, showDividerV;
 		JDrawable dividerH, dividerV;
-		List<JFlexLine> lines = new List<JFlexLine> ();
+		readonly FlexSettings settings = new FlexSettings ();
+		public FlexSettings Settings => settings;
 
 		[JavaMethod ("<init>", "(Landroid/content/Context;)V")]
 		new void Init (JContext context) => base.Init (context);
@@ -253,19 +333,6 @@ namespace Java.Interop {
 
 		[JavaMethod ("<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V")]
 		new void Init (JContext context, JObject attrs, int defStyleAttr) => base.Init (context, attrs, defStyleAttr);
-
-		[JavaMethod ("getFlexDirection", "()I")] int getFlexDirection () => flexDirection;
-		[JavaMethod ("setFlexDirection", "(I)V")] void setFlexDirection (int v) => flexDirection = v;
-		[JavaMethod ("getFlexWrap", "()I", Annotation = "com/google/android/flexbox/FlexWrap")] int getFlexWrap () => flexWrap;
-		[JavaMethod ("setFlexWrap", "(I)V")] void setFlexWrap (int v) => flexWrap = v;
-		[JavaMethod ("getJustifyContent", "()I", Annotation = "com/google/android/flexbox/JustifyContent")] int getJustifyContent () => justifyContent;
-		[JavaMethod ("setJustifyContent", "(I)V")] void setJustifyContent (int v) => justifyContent = v;
-		[JavaMethod ("getAlignItems", "()I")] int getAlignItems () => alignItems;
-		[JavaMethod ("setAlignItems", "(I)V")] void setAlignItems (int v) => alignItems = v;
-		[JavaMethod ("getAlignContent", "()I")] int getAlignContent () => alignContent;
-		[JavaMethod ("setAlignContent", "(I)V")] void setAlignContent (int v) => alignContent = v;
-		[JavaMethod ("getMaxLine", "()I")] int getMaxLine () => maxLine;
-		[JavaMethod ("setMaxLine", "(I)V")] void setMaxLine (int v) => maxLine = v;
 
 		[JavaMethod ("getDividerDrawableHorizontal", "()Landroid/graphics/drawable/Drawable;")] JDrawable getDividerDrawableHorizontal () => dividerH;
 		[JavaMethod ("getDividerDrawableVertical", "()Landroid/graphics/drawable/Drawable;")] JDrawable getDividerDrawableVertical () => dividerV;
@@ -291,20 +358,11 @@ namespace Java.Interop {
 			Vm.Call (this, "setShowDividerVertical", "(I)V", v);
 		}
 
-		[JavaMethod ("isMainAxisDirectionHorizontal", "()Z")]
-		bool isMainAxisDirectionHorizontal () => FlexLines.Horizontal (flexDirection);
-
-		[JavaMethod ("getChildWidthMeasureSpec", "(III)I")]
-		int getChildWidthMeasureSpec (int widthSpec, int padding, int childDimension) => Spec.Child (widthSpec, padding, childDimension);
-
-		[JavaMethod ("getChildHeightMeasureSpec", "(III)I")]
-		int getChildHeightMeasureSpec (int heightSpec, int padding, int childDimension) => Spec.Child (heightSpec, padding, childDimension);
-
 		// The divider before an item: the beginning one for the first of its line, else the middle one.
 		[JavaMethod ("getDecorationLengthMainAxis", "(Landroid/view/View;II)I")]
 		int getDecorationLengthMainAxis (JView view, int index, int indexInLine)
 		{
-			bool horizontal = isMainAxisDirectionHorizontal ();
+			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
 			int mode = horizontal ? showDividerV : showDividerH;
 			var divider = horizontal ? dividerV : dividerH;
 			if (divider == null || (mode & (indexInLine == 0 ? Beginning : Middle)) == 0)
@@ -316,18 +374,12 @@ namespace Java.Interop {
 		[JavaMethod ("getDecorationLengthCrossAxis", "(Landroid/view/View;)I")]
 		int getDecorationLengthCrossAxis (JView view)
 		{
-			bool horizontal = isMainAxisDirectionHorizontal ();
+			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
 			var divider = horizontal ? dividerH : dividerV;
 			if (divider == null || ((horizontal ? showDividerH : showDividerV) & Middle) == 0)
 				return 0;
 			return Vm.Call<int> (divider, horizontal ? "getIntrinsicHeight" : "getIntrinsicWidth", "()I");
 		}
-
-		[JavaMethod ("onNewFlexItemAdded", "(Landroid/view/View;IILcom/google/android/flexbox/FlexLine;)V")]
-		void onNewFlexItemAdded (JView view, int index, int indexInLine, JFlexLine line) { }
-
-		[JavaMethod ("onNewFlexLineAdded", "(Lcom/google/android/flexbox/FlexLine;)V")]
-		void onNewFlexLineAdded (JFlexLine line) { }
 
 		[JavaMethod ("updateViewCache", "(ILandroid/view/View;)V")]
 		void updateViewCache (int position, JView view) { }
@@ -348,30 +400,8 @@ namespace Java.Interop {
 		[JavaMethod ("getReorderedFlexItemAt", "(I)Landroid/view/View;")]
 		JView getReorderedFlexItemAt (int index) => getReorderedChildAt (index);
 
-		[JavaMethod ("getFlexLines", "()Ljava/util/List;")]
-		JArrayList getFlexLines ()
-		{
-			var list = new JArrayList ();
-			list.Items.AddRange (lines.Where (l => l.ItemCount > 0));
-			return list;
-		}
-
-		[JavaMethod ("getFlexLinesInternal", "()Ljava/util/List;")]
-		JArrayList getFlexLinesInternal ()
-		{
-			var list = new JArrayList ();
-			list.Items.AddRange (lines);
-			return list;
-		}
-
-		[JavaMethod ("setFlexLines", "(Ljava/util/List;)V")]
-		void setFlexLines (JArrayList flexLines) => lines = flexLines.Items.Cast<JFlexLine> ().ToList ();
-
-		[JavaMethod ("getLargestMainSize", "()I")]
-		int getLargestMainSize () => lines.Select (l => l.MainSize).DefaultIfEmpty (int.MinValue).Max ();
-
 		[JavaMethod ("getSumOfCrossSize", "()I")]
-		int getSumOfCrossSize () => FlexLines.SumOfCrossSize (this, lines, getReorderedChildAt);
+		int getSumOfCrossSize () => FlexLines.SumOfCrossSize (this, settings.Lines, getReorderedChildAt);
 
 		[JavaMethod ("generateDefaultLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;")]
 		JLayoutParams generateDefaultLayoutParams ()
@@ -384,9 +414,9 @@ namespace Java.Interop {
 		[JavaMethod ("onMeasure", "(II)V")]
 		void onMeasure (int widthMeasureSpec, int heightMeasureSpec)
 		{
-			lines = FlexLines.Build (this, Reordered (), widthMeasureSpec, heightMeasureSpec);
-			bool horizontal = isMainAxisDirectionHorizontal ();
-			int main = System.Math.Max (0, getLargestMainSize ()), cross = getSumOfCrossSize ();
+			settings.Lines = FlexLines.Build (this, Reordered (), widthMeasureSpec, heightMeasureSpec);
+			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
+			int main = System.Math.Max (0, ((JFlexContainer) this).getLargestMainSize ()), cross = getSumOfCrossSize ();
 			int w = (horizontal ? main : cross) + PaddingLeft + PaddingRight, h = (horizontal ? cross : main) + PaddingTop + PaddingBottom;
 			SetMeasuredDimension (Size (widthMeasureSpec, w), Size (heightMeasureSpec, h));
 		}
@@ -398,32 +428,224 @@ namespace Java.Interop {
 		[JavaMethod ("onLayout", "(ZIIII)V")]
 		void onLayout (bool changed, int left, int top, int right, int bottom)
 		{
-			bool horizontal = isMainAxisDirectionHorizontal ();
+			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
 			var items = Reordered ();
 			int mainSize = horizontal ? right - left - PaddingLeft - PaddingRight : bottom - top - PaddingTop - PaddingBottom;
 			int crossPos = horizontal ? PaddingTop : PaddingLeft;
+			var lines = settings.Lines;
 			for (int li = 0; li < lines.Count; li++) {
 				var line = lines [li];
 				if (li > 0 && line.ItemCount > 0)
 					crossPos += getDecorationLengthCrossAxis (items [line.FirstIndex]);
-				var (start, gap) = FlexLines.Justify (justifyContent, System.Math.Max (0, mainSize - line.MainSize), line.ItemCount);
-				float pos = (horizontal ? PaddingLeft : PaddingTop) + start;
-				for (int k = 0; k < line.ItemCount; k++) {
-					var item = items [line.FirstIndex + k];
-					var lp = (JMarginLayoutParams) item.LayoutParams;
-					pos += getDecorationLengthMainAxis (item, line.FirstIndex + k, k);
-					if (horizontal) {
-						int l = (int) pos + lp.leftMargin, t = crossPos + lp.topMargin;
-						item.layout (l, t, l + item.MeasuredWidth, t + item.MeasuredHeight);
-						pos += lp.leftMargin + item.MeasuredWidth + lp.rightMargin + gap;
-					} else {
-						int l = crossPos + lp.leftMargin, t = (int) pos + lp.topMargin;
-						item.layout (l, t, l + item.MeasuredWidth, t + item.MeasuredHeight);
-						pos += lp.topMargin + item.MeasuredHeight + lp.bottomMargin + gap;
-					}
-				}
+				FlexLines.Place (this, items, line, settings.JustifyContent, horizontal ? PaddingLeft : PaddingTop, mainSize, crossPos, horizontal);
 				crossPos += line.CrossSize;
 			}
+		}
+	}
+}
+
+namespace Java.Interop {
+
+	[JavaClass ("com/google/android/flexbox/FlexboxLayoutManager$LayoutParams")]
+	sealed class JFlexboxLayoutManagerParams : JRecyclerLayoutParams, JFlexItem {
+		[JavaField ("CREATOR", "Landroid/os/Parcelable$Creator;")]
+		static readonly JObject CREATOR = new Creator ();
+
+		[JavaClass ("com/google/android/flexbox/FlexboxLayoutManager$LayoutParams$1")]
+		sealed class Creator : JCreator {
+			protected override JObject Create (JParcel source)
+			{
+				var lp = new JFlexboxLayoutManagerParams ();
+				((JFlexItem) lp).ReadFrom (source);
+				return lp;
+			}
+		}
+
+		FlexState flex = new FlexState ();
+		public FlexState Flex => flex;
+
+		// The params of an item view that has others: its size and margins kept, the flex values default.
+		public static JFlexboxLayoutManagerParams From (JLayoutParams source)
+		{
+			var lp = new JFlexboxLayoutManagerParams ();
+			if (source is JMarginLayoutParams margins)
+				lp.Init (margins);
+			else
+				lp.Init (source);
+			return lp;
+		}
+
+		[JavaMethod ("<init>", "(II)V")]
+		new void Init (int width, int height) => base.Init (width, height);
+
+		[JavaMethod ("<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V")]
+		new void Init (JContext c, JObject attrs) => base.Init (c, attrs);
+
+		[JavaMethod ("<init>", "(Landroid/view/ViewGroup$LayoutParams;)V")]
+		new void Init (JLayoutParams source) => base.Init (source);
+
+		[JavaMethod ("<init>", "(Landroid/view/ViewGroup$MarginLayoutParams;)V")]
+		new void Init (JMarginLayoutParams source) => base.Init (source);
+
+		[JavaMethod ("<init>", "(Landroid/support/v7/widget/RecyclerView$LayoutParams;)V")]
+		new void Init (JRecyclerLayoutParams source) => base.Init (source);
+
+		[JavaMethod ("<init>", "(Lcom/google/android/flexbox/FlexboxLayoutManager$LayoutParams;)V")]
+		void Init (JFlexboxLayoutManagerParams source)
+		{
+			base.Init (source);
+			flex = source.flex.Copy ();
+		}
+
+		[JavaMethod ("<init>", "(Landroid/os/Parcel;)V")]
+		void Init (JParcel source) => ((JFlexItem) this).ReadFrom (source);
+	}
+
+	// Lays the adapter's items out on flex lines along the main axis; the list scrolls along the cross
+	// axis, and the lines that fall in the recycler view, from the one holding the scroll position on,
+	// become its children.
+	[JavaClass ("com/google/android/flexbox/FlexboxLayoutManager")]
+	sealed class JFlexboxLayoutManager : JRecyclerLayoutManager, JFlexContainer {
+		public const int NoPosition = -1, Row = 0, Wrap = 1;
+		readonly FlexSettings settings = new FlexSettings ();
+		public FlexSettings Settings => settings;
+		bool recycleChildrenOnDetach;
+		int scrollPosition;
+		readonly Dictionary<int, JView> viewCache = new Dictionary<int, JView> ();
+		// The adapter position of each child of the recycler view.
+		readonly List<int> childPositions = new List<int> ();
+
+		// A list wraps its items unless told otherwise; no attributes are read.
+		[JavaMethod ("<init>", "(Landroid/content/Context;)V")]
+		void Init (JContext context) => Init (context, Row, Wrap);
+
+		[JavaMethod ("<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;II)V")]
+		void Init (JContext context, JObject attrs, int defStyleAttr, int defStyleRes) => Init (context, Row, Wrap);
+
+		[JavaMethod ("<init>", "(Landroid/content/Context;I)V")]
+		void Init (JContext context, int flexDirection) => Init (context, flexDirection, Wrap);
+
+		[JavaMethod ("<init>", "(Landroid/content/Context;II)V")]
+		void Init (JContext context, int flexDirection, int flexWrap)
+		{
+			settings.FlexDirection = flexDirection;
+			settings.FlexWrap = flexWrap;
+		}
+
+		[JavaMethod ("getRecycleChildrenOnDetach", "()Z")] bool getRecycleChildrenOnDetach () => recycleChildrenOnDetach;
+		[JavaMethod ("setRecycleChildrenOnDetach", "(Z)V")] void setRecycleChildrenOnDetach (bool v) => recycleChildrenOnDetach = v;
+
+		// No item decorations are set on the recycler view here.
+		[JavaMethod ("getDecorationLengthMainAxis", "(Landroid/view/View;II)I")]
+		int getDecorationLengthMainAxis (JView view, int index, int indexInLine) => 0;
+
+		[JavaMethod ("getDecorationLengthCrossAxis", "(Landroid/view/View;)I")]
+		int getDecorationLengthCrossAxis (JView view) => 0;
+
+		[JavaMethod ("updateViewCache", "(ILandroid/view/View;)V")]
+		void updateViewCache (int position, JView view) => viewCache [position] = view;
+
+		[JavaMethod ("getFlexItemCount", "()I")]
+		int getFlexItemCount () => RecyclerView?.ItemCount ?? 0;
+
+		// Items keep their adapter order: the item of a position is the view last laid out for it.
+		[JavaMethod ("getFlexItemAt", "(I)Landroid/view/View;")]
+		JView getFlexItemAt (int index) => viewCache.TryGetValue (index, out var view) ? view : null;
+
+		[JavaMethod ("getReorderedFlexItemAt", "(I)Landroid/view/View;")]
+		JView getReorderedFlexItemAt (int index) => getFlexItemAt (index);
+
+		[JavaMethod ("getSumOfCrossSize", "()I")]
+		int getSumOfCrossSize () => FlexLines.SumOfCrossSize (this, settings.Lines, getFlexItemAt);
+
+		[JavaMethod ("generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;")]
+		JRecyclerLayoutParams generateDefaultLayoutParams ()
+		{
+			var lp = new JFlexboxLayoutManagerParams ();
+			lp.width = lp.height = JLayoutParams.WrapContent;
+			return lp;
+		}
+
+		[JavaMethod ("scrollToPosition", "(I)V")]
+		void scrollToPosition (int position) => scrollPosition = position;
+
+		// Binds every item, builds the lines within the main size, scrolls the line of the scroll
+		// position to the start (no further than the last line's end allows) and adds the items of
+		// the lines in view as children.
+		public override void LayoutChildren ()
+		{
+			var rv = RecyclerView;
+			Vm.Call (this, "removeAllViews", "()V");
+			childPositions.Clear ();
+			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
+			var items = new List<JView> ();
+			for (int p = 0; p < rv.ItemCount; p++) {
+				var view = rv.ViewFor (p);
+				if (!(view.LayoutParams is JFlexItem))
+					view.LayoutParams = view.LayoutParams == null
+						? Vm.Call<JLayoutParams> (this, "generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;")
+						: JFlexboxLayoutManagerParams.From (view.LayoutParams);
+				Vm.Call (this, "updateViewCache", "(ILandroid/view/View;)V", p, view);
+				items.Add (view);
+			}
+			int width = rv.Right - rv.Left, height = rv.Bottom - rv.Top;
+			int unbounded = Spec.Make (0, Spec.Unspecified);
+			var lines = settings.Lines = FlexLines.Build (this, items, horizontal ? Spec.Make (width, Spec.Exactly) : unbounded, horizontal ? unbounded : Spec.Make (height, Spec.Exactly));
+			var starts = new List<int> ();
+			int cross = 0;
+			for (int i = 0; i < lines.Count; i++) {
+				if (i > 0)
+					cross += Vm.Call<int> (this, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I", items [lines [i].FirstIndex]);
+				starts.Add (cross);
+				cross += lines [i].CrossSize;
+			}
+			int crossStart = horizontal ? rv.PaddingTop : rv.PaddingLeft;
+			int visible = horizontal ? height - rv.PaddingTop - rv.PaddingBottom : width - rv.PaddingLeft - rv.PaddingRight;
+			int anchor = lines.FindLastIndex (l => l.FirstIndex <= scrollPosition);
+			int offset = System.Math.Min (anchor < 0 ? 0 : starts [anchor], System.Math.Max (0, cross - visible));
+			int mainStart = horizontal ? rv.PaddingLeft : rv.PaddingTop;
+			int mainSize = horizontal ? width - rv.PaddingLeft - rv.PaddingRight : height - rv.PaddingTop - rv.PaddingBottom;
+			for (int i = 0; i < lines.Count; i++) {
+				var line = lines [i];
+				if (starts [i] + line.CrossSize <= offset || starts [i] >= offset + visible)
+					continue;
+				FlexLines.Place (this, items, line, settings.JustifyContent, mainStart, mainSize, crossStart + starts [i] - offset, horizontal);
+				for (int k = 0; k < line.ItemCount; k++) {
+					Vm.Call (this, "addView", "(Landroid/view/View;)V", items [line.FirstIndex + k]);
+					childPositions.Add (line.FirstIndex + k);
+				}
+			}
+		}
+
+		// The adapter position of the first or last child that is in view, or wholly in view.
+		int Find (bool last, bool completely)
+		{
+			var rv = RecyclerView;
+			int left = rv.PaddingLeft, top = rv.PaddingTop, right = rv.Right - rv.Left - rv.PaddingRight, bottom = rv.Bottom - rv.Top - rv.PaddingBottom;
+			for (int n = 0; n < childPositions.Count; n++) {
+				int i = last ? childPositions.Count - 1 - n : n;
+				var c = rv.Children [i];
+				bool shown = completely ? c.Left >= left && c.Top >= top && c.Right <= right && c.Bottom <= bottom
+					: c.Left < right && c.Top < bottom && c.Right > left && c.Bottom > top;
+				if (shown)
+					return childPositions [i];
+			}
+			return NoPosition;
+		}
+
+		[JavaMethod ("findFirstVisibleItemPosition", "()I")] int findFirstVisibleItemPosition () => Find (false, false);
+		[JavaMethod ("findFirstCompletelyVisibleItemPosition", "()I")] int findFirstCompletelyVisibleItemPosition () => Find (false, true);
+		[JavaMethod ("findLastVisibleItemPosition", "()I")] int findLastVisibleItemPosition () => Find (true, false);
+		[JavaMethod ("findLastCompletelyVisibleItemPosition", "()I")] int findLastCompletelyVisibleItemPosition () => Find (true, true);
+
+		// Towards the target along the scrolling (cross) axis: back before the first child, else forward.
+		[JavaMethod ("computeScrollVectorForPosition", "(I)Landroid/graphics/PointF;")]
+		JPointF computeScrollVectorForPosition (int targetPosition)
+		{
+			if (childPositions.Count == 0)
+				return null;
+			float direction = targetPosition < childPositions [0] ? -1 : 1;
+			return FlexLines.Horizontal (settings.FlexDirection) ? new JPointF { y = direction } : new JPointF { x = direction };
 		}
 	}
 }

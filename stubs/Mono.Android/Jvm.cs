@@ -131,13 +131,20 @@ namespace Java.Interop {
 			return new JReflectMethod { Method = m };
 		}
 
+		// The class and its superclasses first, then the interfaces, as Java's member methods are found.
 		static JMethod Find (string name, string parameters, JClass c)
 		{
-			for (; c != null; c = c.Super) {
-				var m = c.Methods.Values.FirstOrDefault (x => x.Name == name && x.Signature.StartsWith (parameters, StringComparison.Ordinal));
+			for (var k = c; k != null; k = k.Super) {
+				var m = k.Methods.Values.FirstOrDefault (x => x.Name == name && x.Signature.StartsWith (parameters, StringComparison.Ordinal));
 				if (m != null)
 					return m;
 			}
+			for (var k = c; k != null; k = k.Super)
+				foreach (var i in k.Interfaces) {
+					var m = Find (name, parameters, i);
+					if (m != null)
+						return m;
+				}
 			return null;
 		}
 	}

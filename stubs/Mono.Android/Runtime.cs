@@ -117,6 +117,8 @@ namespace Android.Runtime {
 
 		internal static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => (float) Vm.Member<JField> (jfieldID).Field.GetValue (Object (jobject));
 
+		internal static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => Vm.Ref ((JObject) Vm.Member<JField> (jfieldID).Field.GetValue (Object (jobject)));
+
 		static JObject Object (IntPtr handle) => Vm.Deref (handle) ?? throw new Java.Lang.NullPointerException ();
 
 		static JClass Class (IntPtr handle) => Object (handle) as JClass ?? throw new ArgumentException ("not a class reference", nameof (handle));
