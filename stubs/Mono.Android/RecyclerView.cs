@@ -100,7 +100,7 @@ namespace Android.Support.V7.Widget {
 		}
 
 		[Register ("android/support/v7/widget/RecyclerView$LayoutParams", DoNotGenerateAcw = true)]
-		public class LayoutParams : ViewGroup.MarginLayoutParams {
+		public new class LayoutParams : ViewGroup.MarginLayoutParams {
 			protected LayoutParams (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 			public LayoutParams (int width, int height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
