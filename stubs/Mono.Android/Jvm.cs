@@ -86,15 +86,20 @@ namespace Java.Interop {
 
 		public string JavaName => Name.Replace ('/', '.');
 
+		public JMethod Find (string name, string signature) =>
+			Search (c => c.Methods.TryGetValue (name + signature, out var m) ? m : null);
+
 		// Java's resolution: the class and its superclasses first, then the interfaces' default methods.
-		public JMethod Find (string name, string signature)
+		JMethod Search (Func<JClass, JMethod> declared)
 		{
-			for (var c = this; c != null; c = c.Super)
-				if (c.Methods.TryGetValue (name + signature, out var m))
+			for (var c = this; c != null; c = c.Super) {
+				var m = declared (c);
+				if (m != null)
 					return m;
+			}
 			for (var c = this; c != null; c = c.Super)
 				foreach (var i in c.Interfaces) {
-					var m = i.Find (name, signature);
+					var m = i.Search (declared);
 					if (m != null)
 						return m;
 				}
@@ -125,27 +130,10 @@ namespace Java.Interop {
 		JReflectMethod getMethod (JString name, JArray parameterTypes)
 		{
 			var parameters = "(" + string.Concat ((parameterTypes?.Items ?? new JObject [0]).Select (p => "L" + ((JClass) p).Name + ";")) + ")";
-			var m = Find (name.Value, parameters, this);
+			var m = Search (c => c.Methods.Values.FirstOrDefault (x => x.Name == name.Value && x.Signature.StartsWith (parameters, StringComparison.Ordinal)));
 			if (m == null)
 				throw new Java.Lang.NoSuchMethodError (Name + "." + name.Value + parameters);
 			return new JReflectMethod { Method = m };
-		}
-
-		// The class and its superclasses first, then the interfaces, as Java's member methods are found.
-		static JMethod Find (string name, string parameters, JClass c)
-		{
-			for (var k = c; k != null; k = k.Super) {
-				var m = k.Methods.Values.FirstOrDefault (x => x.Name == name && x.Signature.StartsWith (parameters, StringComparison.Ordinal));
-				if (m != null)
-					return m;
-			}
-			for (var k = c; k != null; k = k.Super)
-				foreach (var i in k.Interfaces) {
-					var m = Find (name, parameters, i);
-					if (m != null)
-						return m;
-				}
-			return null;
 		}
 	}
 
