@@ -163,20 +163,23 @@ namespace Java.Interop {
 		}
 	}
 
+	// The CREATOR of a layout params class: a new params object with what writeToParcel wrote.
+	abstract class FlexItemCreator<T> : JCreator where T : JObject, JFlexItem, new () {
+		protected override JObject Create (JParcel source)
+		{
+			var lp = new T ();
+			lp.ReadFrom (source);
+			return lp;
+		}
+	}
+
 	[JavaClass ("com/google/android/flexbox/FlexboxLayout$LayoutParams")]
 	sealed class JFlexboxLayoutParams : JMarginLayoutParams, JFlexItem {
 		[JavaField ("CREATOR", "Landroid/os/Parcelable$Creator;")]
 		static readonly JObject CREATOR = new Creator ();
 
 		[JavaClass ("com/google/android/flexbox/FlexboxLayout$LayoutParams$1")]
-		sealed class Creator : JCreator {
-			protected override JObject Create (JParcel source)
-			{
-				var lp = new JFlexboxLayoutParams ();
-				((JFlexItem) lp).ReadFrom (source);
-				return lp;
-			}
-		}
+		sealed class Creator : FlexItemCreator<JFlexboxLayoutParams> { }
 
 		FlexState flex = new FlexState ();
 		public FlexState Flex => flex;
@@ -452,14 +455,7 @@ namespace Java.Interop {
 		static readonly JObject CREATOR = new Creator ();
 
 		[JavaClass ("com/google/android/flexbox/FlexboxLayoutManager$LayoutParams$1")]
-		sealed class Creator : JCreator {
-			protected override JObject Create (JParcel source)
-			{
-				var lp = new JFlexboxLayoutManagerParams ();
-				((JFlexItem) lp).ReadFrom (source);
-				return lp;
-			}
-		}
+		sealed class Creator : FlexItemCreator<JFlexboxLayoutManagerParams> { }
 
 		FlexState flex = new FlexState ();
 		public FlexState Flex => flex;
