@@ -40,6 +40,11 @@ public class FlexboxLayoutJobsTests {
 		Assert.Equal (new [] { 5, 5, 3 }, new [] { layout.GetDecorationLengthMainAxis (first, 0, 0), layout.GetDecorationLengthMainAxis (first, 1, 1), layout.GetDecorationLengthCrossAxis (first) });
 		layout.ShowDividerVertical = FlexboxLayout.ShowDividerNone;
 		Assert.Equal (0, layout.GetDecorationLengthMainAxis (first, 1, 1));
+		// Beginning and end dividers on both axes: each line gets one at its end, the lines one before and after.
+		layout.SetShowDivider (FlexboxLayout.ShowDividerBeginning | FlexboxLayout.ShowDividerEnd);
+		Lay (layout, 100, 100);
+		Assert.Equal (new [] { 90, 50 }, layout.FlexLines.Select (l => l.MainSize));
+		Assert.Equal ((26, 3), (layout.SumOfCrossSize, first.Top));
 	}
 
 	[Fact]
@@ -80,6 +85,19 @@ public class FlexboxLayoutJobsTests {
 		layout.MaxLine = 2;
 		Lay (layout, 100, 100);
 		Assert.Equal (new [] { 1, 2 }, layout.FlexLines.Select (l => l.ItemCount));
+	}
+
+	[Fact]
+	public void ChildrenWithOtherParamsGetFlexOnes ()
+	{
+		var layout = new FlexboxLayout (Application.Context);
+		var margins = new ViewGroup.MarginLayoutParams (40, 10);
+		margins.SetMargins (5, 0, 5, 0);
+		layout.AddView (Item (margins));
+		layout.AddView (Item (new ViewGroup.LayoutParams (30, 10)));
+		Lay (layout, 100, 100);
+		Assert.Equal (new [] { 80 }, layout.FlexLines.Select (l => l.MainSize));
+		Assert.Equal (5, Assert.IsType<FlexboxLayout.LayoutParams> (layout.GetFlexItemAt (0).LayoutParameters).MarginLeft);
 	}
 
 	[Fact]
@@ -174,6 +192,9 @@ public class FlexboxLayoutJobsTests {
 			Calls.Add ($"layout {right}");
 			base.OnLayout (changed, left, top, right, bottom);
 		}
+		// Java places the lines as these say.
+		public override int JustifyContent => Com.Google.Android.Flexbox.JustifyContent.Center;
+		public override int GetDecorationLengthCrossAxis (View view) => 7;
 	}
 
 	[Fact]
@@ -185,7 +206,6 @@ public class FlexboxLayoutJobsTests {
 		layout.AddView (second);
 		Lay (layout, 100, 50);
 		Assert.Equal (new [] { "item 0:0", "line 1", "item 1:0", "line 1", "layout 100" }, layout.Calls);
-		Assert.Equal (0, second.Left);
-		Assert.Equal (10, second.Top);
+		Assert.Equal ((15, 17, 27), (second.Left, second.Top, layout.SumOfCrossSize));
 	}
 }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.App;
 using Android.OS;
+using Android.Runtime;
 using Android.Support.V7.Widget;
 using Android.Views;
 using Com.Google.Android.Flexbox;
@@ -40,9 +41,14 @@ public class FlexboxLayoutManagerJobsTests {
 		Assert.Equal (6, list.ChildCount);
 		Assert.Equal ((60, 40), (list.GetChildAt (5).Left, list.GetChildAt (5).Top));
 		Assert.Same (list.GetChildAt (5), manager.GetFlexItemAt (5));
+		Assert.True (JNIEnv.IsInstanceOf (manager.Handle, JNIEnv.FindClass ("android/support/v7/widget/RecyclerView$SmoothScroller$ScrollVectorProvider")));
 		Assert.Equal (new [] { 0, 0, 5, 3 }, new [] {
 			manager.FindFirstVisibleItemPosition (), manager.FindFirstCompletelyVisibleItemPosition (),
 			manager.FindLastVisibleItemPosition (), manager.FindLastCompletelyVisibleItemPosition () });
+		// Another adapter's items replace the old ones.
+		list.SetAdapter (Sized (2, 40, 20));
+		Lay (list, 100, 50);
+		Assert.Null (manager.GetFlexItemAt (5));
 	}
 
 	[Fact]

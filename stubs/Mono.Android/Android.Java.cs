@@ -198,15 +198,20 @@ namespace Java.Interop {
 		[JavaMethod ("addView", "(Landroid/view/View;)V")]
 		void addView (JView child) => addView (child, -1);
 
-		// A child without layout params gets the group's default ones.
+		// A child without layout params gets the group's default ones, one with params of another kind
+		// the group's own made from them.
 		[JavaMethod ("addView", "(Landroid/view/View;I)V")]
 		void addView (JView child, int index)
 		{
 			if (child == null)
 				throw new IllegalArgumentException ("Cannot add a null child view to a ViewGroup");
-			child.LayoutParams ??= Vm.Call<JLayoutParams> (this, "generateDefaultLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;");
+			child.LayoutParams = child.LayoutParams == null
+				? Vm.Call<JLayoutParams> (this, "generateDefaultLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;")
+				: GenerateLayoutParams (child.LayoutParams);
 			Children.Insert (index < 0 ? Children.Count : index, child);
 		}
+
+		protected virtual JLayoutParams GenerateLayoutParams (JLayoutParams lp) => lp;
 
 		[JavaMethod ("generateDefaultLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;")]
 		JLayoutParams generateDefaultLayoutParams () => new JLayoutParams (JLayoutParams.WrapContent, JLayoutParams.WrapContent);
@@ -262,6 +267,17 @@ namespace Java.Interop {
 		{
 			base.Init (source);
 			leftMargin = source.leftMargin; topMargin = source.topMargin; rightMargin = source.rightMargin; bottomMargin = source.bottomMargin;
+		}
+
+		// Params of the kind T made from others: their size and margins kept.
+		public static T From<T> (JLayoutParams source) where T : JMarginLayoutParams, new ()
+		{
+			var lp = new T ();
+			if (source is JMarginLayoutParams margins)
+				lp.Init (margins);
+			else
+				lp.Init (source);
+			return lp;
 		}
 
 		[JavaMethod ("setMargins", "(IIII)V")]

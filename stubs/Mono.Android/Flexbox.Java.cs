@@ -212,13 +212,15 @@ namespace Java.Interop {
 	static class FlexLines {
 		public const int NoWrap = 0, NotSet = -1;
 
-		static int I (JObject o, string name) => Vm.Call<int> (o, name, "()I");
+		public static int I (JObject o, string name) => Vm.Call<int> (o, name, "()I");
 
 		public static bool Horizontal (int flexDirection) => flexDirection == 0 || flexDirection == 1;
 
+		public static bool Horizontal (JObject container) => Vm.Call<bool> (container, "isMainAxisDirectionHorizontal", "()Z");
+
 		public static List<JFlexLine> Build (JObject container, IList<JView> items, int widthSpec, int heightSpec)
 		{
-			bool horizontal = Vm.Call<bool> (container, "isMainAxisDirectionHorizontal", "()Z");
+			bool horizontal = Horizontal (container);
 			int wrap = I (container, "getFlexWrap"), maxLine = I (container, "getMaxLine");
 			int padH = I (container, "getPaddingLeft") + I (container, "getPaddingRight");
 			int padV = I (container, "getPaddingTop") + I (container, "getPaddingBottom");
@@ -254,8 +256,10 @@ namespace Java.Interop {
 		static int Decoration (JObject container, JView item, int index, int indexInLine) =>
 			Vm.Call<int> (container, "getDecorationLengthMainAxis", "(Landroid/view/View;II)I", item, index, indexInLine);
 
+		// A line is closed with the divider at its end, where the container shows one.
 		static void Add (JObject container, List<JFlexLine> lines, JFlexLine line)
 		{
+			line.MainSize += (container as JFlexboxLayout)?.Divider (true, JFlexboxLayout.End) ?? 0;
 			lines.Add (line);
 			Vm.Call (container, "onNewFlexLineAdded", "(Lcom/google/android/flexbox/FlexLine;)V", line);
 		}
@@ -292,16 +296,17 @@ namespace Java.Interop {
 			float pos = mainStart + start;
 			for (int k = 0; k < line.ItemCount; k++) {
 				var item = items [line.FirstIndex + k];
-				var lp = (JMarginLayoutParams) item.LayoutParams;
+				var lp = item.LayoutParams;
+				int left = I (lp, "getMarginLeft"), top = I (lp, "getMarginTop");
 				pos += Decoration (container, item, line.FirstIndex + k, k);
 				if (horizontal) {
-					int l = (int) pos + lp.leftMargin, t = crossPos + lp.topMargin;
+					int l = (int) pos + left, t = crossPos + top;
 					item.layout (l, t, l + item.MeasuredWidth, t + item.MeasuredHeight);
-					pos += lp.leftMargin + item.MeasuredWidth + lp.rightMargin + gap;
+					pos += left + item.MeasuredWidth + I (lp, "getMarginRight") + gap;
 				} else {
-					int l = crossPos + lp.leftMargin, t = (int) pos + lp.topMargin;
+					int l = crossPos + left, t = (int) pos + top;
 					item.layout (l, t, l + item.MeasuredWidth, t + item.MeasuredHeight);
-					pos += lp.topMargin + item.MeasuredHeight + lp.bottomMargin + gap;
+					pos += top + item.MeasuredHeight + I (lp, "getMarginBottom") + gap;
 				}
 			}
 		}
@@ -322,7 +327,7 @@ namespace Java.Interop {
 
 	[JavaClass ("com/google/android/flexbox/FlexboxLayout")]
 	class JFlexboxLayout : JViewGroup, JFlexContainer {
-		public const int Beginning = 1, Middle = 2;
+		public const int Beginning = 1, Middle = 2, End = 4;
 		int showDividerH, showDividerV;
 		JDrawable dividerH, dividerV;
 		readonly FlexSettings settings = new FlexSettings ();
@@ -361,28 +366,23 @@ namespace Java.Interop {
 			Vm.Call (this, "setShowDividerVertical", "(I)V", v);
 		}
 
+		// The length of the divider between items (main) or between lines, if it is shown at that place.
+		internal int Divider (bool main, int place)
+		{
+			bool vertical = FlexLines.Horizontal (this) == main;
+			var divider = vertical ? dividerV : dividerH;
+			if (divider == null || ((vertical ? showDividerV : showDividerH) & place) == 0)
+				return 0;
+			return Vm.Call<int> (divider, vertical ? "getIntrinsicWidth" : "getIntrinsicHeight", "()I");
+		}
+
 		// The divider before an item: the beginning one for the first of its line, else the middle one.
 		[JavaMethod ("getDecorationLengthMainAxis", "(Landroid/view/View;II)I")]
-		int getDecorationLengthMainAxis (JView view, int index, int indexInLine)
-		{
-			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
-			int mode = horizontal ? showDividerV : showDividerH;
-			var divider = horizontal ? dividerV : dividerH;
-			if (divider == null || (mode & (indexInLine == 0 ? Beginning : Middle)) == 0)
-				return 0;
-			return Vm.Call<int> (divider, horizontal ? "getIntrinsicWidth" : "getIntrinsicHeight", "()I");
-		}
+		int getDecorationLengthMainAxis (JView view, int index, int indexInLine) => Divider (true, indexInLine == 0 ? Beginning : Middle);
 
 		// The divider between lines, before each line but the first.
 		[JavaMethod ("getDecorationLengthCrossAxis", "(Landroid/view/View;)I")]
-		int getDecorationLengthCrossAxis (JView view)
-		{
-			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
-			var divider = horizontal ? dividerH : dividerV;
-			if (divider == null || ((horizontal ? showDividerH : showDividerV) & Middle) == 0)
-				return 0;
-			return Vm.Call<int> (divider, horizontal ? "getIntrinsicHeight" : "getIntrinsicWidth", "()I");
-		}
+		int getDecorationLengthCrossAxis (JView view) => Divider (false, Middle);
 
 		[JavaMethod ("updateViewCache", "(ILandroid/view/View;)V")]
 		void updateViewCache (int position, JView view) { }
@@ -404,7 +404,8 @@ namespace Java.Interop {
 		JView getReorderedFlexItemAt (int index) => getReorderedChildAt (index);
 
 		[JavaMethod ("getSumOfCrossSize", "()I")]
-		int getSumOfCrossSize () => FlexLines.SumOfCrossSize (this, settings.Lines, getReorderedChildAt);
+		int getSumOfCrossSize () =>
+			FlexLines.SumOfCrossSize (this, settings.Lines, getReorderedChildAt) + (settings.Lines.Count > 0 ? Divider (false, Beginning) + Divider (false, End) : 0);
 
 		[JavaMethod ("generateDefaultLayoutParams", "()Landroid/view/ViewGroup$LayoutParams;")]
 		JLayoutParams generateDefaultLayoutParams ()
@@ -414,12 +415,15 @@ namespace Java.Interop {
 			return lp;
 		}
 
+		// Params of another kind become flex params with their size and margins, the flex values default.
+		protected override JLayoutParams GenerateLayoutParams (JLayoutParams lp) => lp is JFlexboxLayoutParams ? lp : JMarginLayoutParams.From<JFlexboxLayoutParams> (lp);
+
 		[JavaMethod ("onMeasure", "(II)V")]
 		void onMeasure (int widthMeasureSpec, int heightMeasureSpec)
 		{
 			settings.Lines = FlexLines.Build (this, Reordered (), widthMeasureSpec, heightMeasureSpec);
-			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
-			int main = System.Math.Max (0, ((JFlexContainer) this).getLargestMainSize ()), cross = getSumOfCrossSize ();
+			bool horizontal = FlexLines.Horizontal (this);
+			int main = System.Math.Max (0, FlexLines.I (this, "getLargestMainSize")), cross = FlexLines.I (this, "getSumOfCrossSize");
 			int w = (horizontal ? main : cross) + PaddingLeft + PaddingRight, h = (horizontal ? cross : main) + PaddingTop + PaddingBottom;
 			SetMeasuredDimension (Size (widthMeasureSpec, w), Size (heightMeasureSpec, h));
 		}
@@ -431,16 +435,16 @@ namespace Java.Interop {
 		[JavaMethod ("onLayout", "(ZIIII)V")]
 		void onLayout (bool changed, int left, int top, int right, int bottom)
 		{
-			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
+			bool horizontal = FlexLines.Horizontal (this);
 			var items = Reordered ();
 			int mainSize = horizontal ? right - left - PaddingLeft - PaddingRight : bottom - top - PaddingTop - PaddingBottom;
-			int crossPos = horizontal ? PaddingTop : PaddingLeft;
+			int crossPos = (horizontal ? PaddingTop : PaddingLeft) + Divider (false, Beginning);
 			var lines = settings.Lines;
 			for (int li = 0; li < lines.Count; li++) {
 				var line = lines [li];
 				if (li > 0 && line.ItemCount > 0)
-					crossPos += getDecorationLengthCrossAxis (items [line.FirstIndex]);
-				FlexLines.Place (this, items, line, settings.JustifyContent, horizontal ? PaddingLeft : PaddingTop, mainSize, crossPos, horizontal);
+					crossPos += Vm.Call<int> (this, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I", items [line.FirstIndex]);
+				FlexLines.Place (this, items, line, FlexLines.I (this, "getJustifyContent"), horizontal ? PaddingLeft : PaddingTop, mainSize, crossPos, horizontal);
 				crossPos += line.CrossSize;
 			}
 		}
@@ -459,17 +463,6 @@ namespace Java.Interop {
 
 		FlexState flex = new FlexState ();
 		public FlexState Flex => flex;
-
-		// The params of an item view that has others: its size and margins kept, the flex values default.
-		public static JFlexboxLayoutManagerParams From (JLayoutParams source)
-		{
-			var lp = new JFlexboxLayoutManagerParams ();
-			if (source is JMarginLayoutParams margins)
-				lp.Init (margins);
-			else
-				lp.Init (source);
-			return lp;
-		}
 
 		[JavaMethod ("<init>", "(II)V")]
 		new void Init (int width, int height) => base.Init (width, height);
@@ -501,7 +494,7 @@ namespace Java.Interop {
 	// axis, and the lines that fall in the recycler view, from the one holding the scroll position on,
 	// become its children.
 	[JavaClass ("com/google/android/flexbox/FlexboxLayoutManager")]
-	sealed class JFlexboxLayoutManager : JRecyclerLayoutManager, JFlexContainer {
+	sealed class JFlexboxLayoutManager : JRecyclerLayoutManager, JFlexContainer, JScrollVectorProvider {
 		public const int NoPosition = -1, Row = 0, Wrap = 1;
 		readonly FlexSettings settings = new FlexSettings ();
 		public FlexSettings Settings => settings;
@@ -573,14 +566,15 @@ namespace Java.Interop {
 			var rv = RecyclerView;
 			Vm.Call (this, "removeAllViews", "()V");
 			childPositions.Clear ();
-			bool horizontal = FlexLines.Horizontal (settings.FlexDirection);
+			viewCache.Clear ();
+			bool horizontal = FlexLines.Horizontal (this);
 			var items = new List<JView> ();
 			for (int p = 0; p < rv.ItemCount; p++) {
 				var view = rv.ViewFor (p);
 				if (!(view.LayoutParams is JFlexItem))
 					view.LayoutParams = view.LayoutParams == null
 						? Vm.Call<JLayoutParams> (this, "generateDefaultLayoutParams", "()Landroid/support/v7/widget/RecyclerView$LayoutParams;")
-						: JFlexboxLayoutManagerParams.From (view.LayoutParams);
+						: JMarginLayoutParams.From<JFlexboxLayoutManagerParams> (view.LayoutParams);
 				Vm.Call (this, "updateViewCache", "(ILandroid/view/View;)V", p, view);
 				items.Add (view);
 			}
@@ -605,7 +599,7 @@ namespace Java.Interop {
 				var line = lines [i];
 				if (starts [i] + line.CrossSize <= offset || starts [i] >= offset + visible)
 					continue;
-				FlexLines.Place (this, items, line, settings.JustifyContent, mainStart, mainSize, crossStart + starts [i] - offset, horizontal);
+				FlexLines.Place (this, items, line, FlexLines.I (this, "getJustifyContent"), mainStart, mainSize, crossStart + starts [i] - offset, horizontal);
 				for (int k = 0; k < line.ItemCount; k++) {
 					Vm.Call (this, "addView", "(Landroid/view/View;)V", items [line.FirstIndex + k]);
 					childPositions.Add (line.FirstIndex + k);
@@ -641,7 +635,7 @@ namespace Java.Interop {
 			if (childPositions.Count == 0)
 				return null;
 			float direction = targetPosition < childPositions [0] ? -1 : 1;
-			return FlexLines.Horizontal (settings.FlexDirection) ? new JPointF { y = direction } : new JPointF { x = direction };
+			return FlexLines.Horizontal (this) ? new JPointF { y = direction } : new JPointF { x = direction };
 		}
 	}
 }

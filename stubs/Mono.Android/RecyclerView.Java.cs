@@ -110,6 +110,9 @@ namespace Java.Interop {
 		void Init () { }
 	}
 
+	[JavaClass ("android/support/v7/widget/RecyclerView$SmoothScroller$ScrollVectorProvider")]
+	interface JScrollVectorProvider { }
+
 	[JavaClass ("android/support/v7/widget/RecyclerView$ViewHolder")]
 	class JViewHolder : JObject {
 		[JavaField ("itemView", "Landroid/view/View;")] public JView itemView;
