@@ -90,8 +90,8 @@ namespace Com.Google.Android.Flexbox
 			}
 
 			/// <summary>
-			/// These two overrides are what the property accessors compare GetType() against when
-			/// choosing virtual or non-virtual dispatch.
+			/// The property accessors compare GetType() against ThresholdType to choose virtual or
+			/// non-virtual dispatch, and make the non-virtual call on ThresholdClass.
 			/// </summary>
 			protected override IntPtr ThresholdClass {
 				get { return class_ref; }

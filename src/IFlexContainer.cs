@@ -40,8 +40,8 @@ namespace Com.Google.Android.Flexbox {
 		}
 
 		/// <summary>
-		/// Read-only: there is no setter, so the count changes only through AddView, RemoveViewAt
-		/// and RemoveAllViews.
+		/// Read-only: there is no setter, so the count follows the container's items (a layout's
+		/// children, a layout manager's adapter).
 		/// </summary>
 		int FlexItemCount {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='getFlexItemCount' and count(parameter)=0]"
