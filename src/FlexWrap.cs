@@ -7,17 +7,17 @@ namespace Com.Google.Android.Flexbox {
 	public abstract class FlexWrap : Java.Lang.Object {
 		// The following are fields from: com.google.android.flexbox.FlexWrap
 		[Register ("NOWRAP")]
-		public const int Nowrap = (int) 0;
+		public const int Nowrap = 0;
 
 		/// <summary>
 		/// The numeric values must match the Java constants registered under the same names,
 		/// because the native layout reads these ints directly.
 		/// </summary>
 		[Register ("WRAP")]
-		public const int Wrap = (int) 1;
+		public const int Wrap = 1;
 
 		[Register ("WRAP_REVERSE")]
-		public const int WrapReverse = (int) 2;
+		public const int WrapReverse = 2;
 
 		/// <summary>
 		/// The internal constructor keeps code outside this assembly from subclassing the constant

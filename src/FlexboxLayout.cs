@@ -183,8 +183,7 @@ namespace Com.Google.Android.Flexbox
 			{
 				var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexboxLayout.IDividerMode> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				var obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-				bool __ret = __this.Equals (obj);
-				return __ret;
+				return __this.Equals (obj);
 			}
 
 			/// <summary>
@@ -202,8 +201,7 @@ namespace Com.Google.Android.Flexbox
 					id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (obj);
-				bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, __args);
-				return __ret;
+				return JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, __args);
 			}
 
 			/// <summary>
@@ -2958,8 +2956,7 @@ namespace Com.Google.Android.Flexbox
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexboxLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetDecorationLengthCrossAxis (view);
-			return __ret;
+			return __this.GetDecorationLengthCrossAxis (view);
 		}
 
 		/// <summary>
@@ -2976,13 +2973,10 @@ namespace Com.Google.Android.Flexbox
 			// The view goes in slot 0 as an object reference.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (view);
-			int __ret;
-			// The result is held in __ret from whichever dispatch branch ran and then returned.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthCrossAxis_Landroid_view_View_, __args);
+				return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthCrossAxis_Landroid_view_View_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I"), __args);
 		}
 
 		/// <summary>
@@ -3005,8 +2999,7 @@ namespace Com.Google.Android.Flexbox
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexboxLayout> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetDecorationLengthMainAxis (view, index, indexInFlexLine);
-			return __ret;
+			return __this.GetDecorationLengthMainAxis (view, index, indexInFlexLine);
 		}
 
 		/// <summary>
@@ -3025,14 +3018,12 @@ namespace Com.Google.Android.Flexbox
 			__args [0] = new JValue (view);
 			__args [1] = new JValue (index);
 			__args [2] = new JValue (indexInFlexLine);
-			int __ret;
 			// Virtual call for exact FlexboxLayout, nonvirtual on ThresholdClass for C#
 			// subclasses.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthMainAxis_Landroid_view_View_II, __args);
+				return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthMainAxis_Landroid_view_View_II, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthMainAxis", "(Landroid/view/View;II)I"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthMainAxis", "(Landroid/view/View;II)I"), __args);
 		}
 
 		/// <summary>

@@ -1745,7 +1745,7 @@ namespace Com.Google.Android.Flexbox
 		static int n_GetAlignContent (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Google.Android.Flexbox.FlexboxLayoutManager __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexboxLayoutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return (int) __this.AlignContent;
+			return __this.AlignContent;
 		}
 		#pragma warning restore 0169
 
@@ -2066,7 +2066,7 @@ namespace Com.Google.Android.Flexbox
 				if (id_setFlexLines_Ljava_util_List_ == IntPtr.Zero)
 					id_setFlexLines_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setFlexLines", "(Ljava/util/List;)V");
 				// Converting the list yields a local reference that this method owns.
-				IntPtr native_value = JavaList<global::Com.Google.Android.Flexbox.FlexLine>.ToLocalJniHandle (value);;
+				IntPtr native_value = JavaList<global::Com.Google.Android.Flexbox.FlexLine>.ToLocalJniHandle (value);
 				// The try/finally frees the local reference even if the Java call throws. Repeated
 				// sets would otherwise fill the local-reference table.
 				try {
@@ -2933,8 +2933,7 @@ namespace Com.Google.Android.Flexbox
 		{
 			global::Com.Google.Android.Flexbox.FlexboxLayoutManager __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexboxLayoutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetDecorationLengthCrossAxis (view);
-			return __ret;
+			return __this.GetDecorationLengthCrossAxis (view);
 		}
 		#pragma warning restore 0169
 
@@ -2951,13 +2950,11 @@ namespace Com.Google.Android.Flexbox
 			// A null view is passed as a null Java reference.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (view);
-			int __ret;
 			// Chooses virtual or non-virtual dispatch by runtime type.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthCrossAxis_Landroid_view_View_, __args);
+				return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthCrossAxis_Landroid_view_View_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I"), __args);
 		}
 
 		/// <summary>
@@ -2982,8 +2979,7 @@ namespace Com.Google.Android.Flexbox
 		{
 			global::Com.Google.Android.Flexbox.FlexboxLayoutManager __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexboxLayoutManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetDecorationLengthMainAxis (view, index, indexInFlexLine);
-			return __ret;
+			return __this.GetDecorationLengthMainAxis (view, index, indexInFlexLine);
 		}
 		#pragma warning restore 0169
 
@@ -3002,13 +2998,11 @@ namespace Com.Google.Android.Flexbox
 			__args [0] = new JValue (view);
 			__args [1] = new JValue (index);
 			__args [2] = new JValue (indexInFlexLine);
-			int __ret;
 			// Chooses virtual or non-virtual dispatch by runtime type.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthMainAxis_Landroid_view_View_II, __args);
+				return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthMainAxis_Landroid_view_View_II, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthMainAxis", "(Landroid/view/View;II)I"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDecorationLengthMainAxis", "(Landroid/view/View;II)I"), __args);
 		}
 
 		/// <summary>

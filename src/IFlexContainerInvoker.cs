@@ -898,9 +898,8 @@ namespace Com.Google.Android.Flexbox
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-            // Kept as a local before returning. The int goes back to Java as is.
-            int __ret = __this.GetDecorationLengthCrossAxis (p0);
-            return __ret;
+            // The int goes back to Java as is.
+            return __this.GetDecorationLengthCrossAxis (p0);
         }
 #pragma warning restore 0169
 
@@ -911,8 +910,7 @@ namespace Com.Google.Android.Flexbox
 				id_getDecorationLengthCrossAxis_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			int __ret =  JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthCrossAxis_Landroid_view_View_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthCrossAxis_Landroid_view_View_, __args);
 		}
 
         static Delegate cb_getDecorationLengthMainAxis_Landroid_view_View_II;
@@ -928,8 +926,7 @@ namespace Com.Google.Android.Flexbox
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-            int __ret = __this.GetDecorationLengthMainAxis (p0, p1, p2);
-            return __ret;
+            return __this.GetDecorationLengthMainAxis (p0, p1, p2);
         }
 #pragma warning restore 0169
 
@@ -942,8 +939,7 @@ namespace Com.Google.Android.Flexbox
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			int __ret =  JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthMainAxis_Landroid_view_View_II, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthMainAxis_Landroid_view_View_II, __args);
 		}
 
         static Delegate cb_getFlexItemAt_I;

@@ -711,7 +711,7 @@ namespace Com.Google.Android.Flexbox
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type '{"com.google.android.flexbox.FlexItem"}'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.google.android.flexbox.FlexItem'.");
 			return handle;
 		}
 

@@ -62,8 +62,7 @@ namespace Com.Google.Android.Flexbox {
 		{
 			IJustifyContent __this = global::Java.Lang.Object.GetObject<Com.Google.Android.Flexbox.IJustifyContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object obj = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_obj, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Equals (obj);
-			return __ret;
+			return __this.Equals (obj);
 		}
 
 		IntPtr id_equals_Ljava_lang_Object_;
@@ -75,8 +74,7 @@ namespace Com.Google.Android.Flexbox {
 			// "(Ljava/lang/Object;)Z" signature.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (obj);
-			var __rm = JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
-			return __rm;
+			return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
 		}
 
 		static Delegate cb_hashCode;
@@ -91,8 +89,7 @@ namespace Com.Google.Android.Flexbox {
 		static int n_GetHashCode (IntPtr jnienv, IntPtr native__this)
 		{
 			IJustifyContent __this = global::Java.Lang.Object.GetObject<Com.Google.Android.Flexbox.IJustifyContent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetHashCode ();
-			return __ret;
+			return __this.GetHashCode ();
 		}
 
 		IntPtr id_hashCode;

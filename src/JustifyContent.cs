@@ -7,7 +7,7 @@ namespace Com.Google.Android.Flexbox {
 	public abstract class JustifyContent : Java.Lang.Object {
 		// The following are fields from: com.google.android.flexbox.JustifyContent
 		[Register ("CENTER")]
-		public const int Center = (int) 2;
+		public const int Center = 2;
 
 		/// <summary>
 		/// These values are not in declaration order: FlexStart 0, FlexEnd 1, Center 2,
@@ -15,19 +15,19 @@ namespace Com.Google.Android.Flexbox {
 		/// exactly.
 		/// </summary>
 		[Register ("FLEX_END")]
-		public const int FlexEnd = (int) 1;
+		public const int FlexEnd = 1;
 
 		[Register ("FLEX_START")]
-		public const int FlexStart = (int) 0;
+		public const int FlexStart = 0;
 
 		[Register ("SPACE_AROUND")]
-		public const int SpaceAround = (int) 4;
+		public const int SpaceAround = 4;
 
 		[Register ("SPACE_BETWEEN")]
-		public const int SpaceBetween = (int) 3;
+		public const int SpaceBetween = 3;
 
 		[Register ("SPACE_EVENLY")]
-		public const int SpaceEvenly = (int) 5;
+		public const int SpaceEvenly = 5;
 
 		/// <summary>
 		/// The internal constructor keeps code outside this assembly from subclassing the constant
