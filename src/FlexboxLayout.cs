@@ -370,37 +370,34 @@ namespace Com.Google.Android.Flexbox
 				if (Handle != IntPtr.Zero)
 					return;
 
-				try {
-					// Arguments go in a stack-allocated jvalue array in declared order: slot 0 is
-					// context and slot 1 is attrs, matching
-					// (Landroid/content/Context;Landroid/util/AttributeSet;)V.
-					JValue* __args = stackalloc JValue [2];
-					__args [0] = new JValue (context);
-					__args [1] = new JValue (attrs);
-					// A C# subclass needs its Java object to be an instance of its own registered
-					// Java peer class, so that Java calls to overridden members reach C#;
-					// StartCreateInstance picks that class from GetType() and the descriptor, and
-					// FinishCreateInstance runs the matching Java constructor on it.
-					if (GetType () != typeof (LayoutParams)) {
-						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
-								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
-						return;
-					}
-
-					// Exact-type path: the ID is cached, StartCreateInstance allocates the Java
-					// LayoutParams, SetHandle takes ownership of the returned local reference, and
-					// only then does FinishCreateInstance run the constructor, so Handle is
-					// already valid while Java initializes the object.
-					if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
-						id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				// Arguments go in a stack-allocated jvalue array in declared order: slot 0 is
+				// context and slot 1 is attrs, matching
+				// (Landroid/content/Context;Landroid/util/AttributeSet;)V.
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (attrs);
+				// A C# subclass needs its Java object to be an instance of its own registered
+				// Java peer class, so that Java calls to overridden members reach C#;
+				// StartCreateInstance picks that class from GetType() and the descriptor, and
+				// FinishCreateInstance runs the matching Java constructor on it.
+				if (GetType () != typeof (LayoutParams)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
-				} finally {
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+					return;
 				}
+
+				// Exact-type path: the ID is cached, StartCreateInstance allocates the Java
+				// LayoutParams, SetHandle takes ownership of the returned local reference, and
+				// only then does FinishCreateInstance run the constructor, so Handle is
+				// already valid while Java initializes the object.
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
 			}
 
 			/// <summary>
@@ -417,31 +414,28 @@ namespace Com.Google.Android.Flexbox
 				if (Handle != IntPtr.Zero)
 					return;
 
-				try {
-					// The parcel goes into slot 0 as an object reference, matching
-					// (Landroid/os/Parcel;)V.
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (@in);
-					// A C# subclass gets its own Java peer built through the parcel constructor
-					// signature.
-					if (GetType () != typeof (LayoutParams)) {
-						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "(Landroid/os/Parcel;)V", __args),
-								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (Handle, "(Landroid/os/Parcel;)V", __args);
-						return;
-					}
-
-					// Exact-type path: one lookup of the parcel constructor ID, then the same
-					// allocate, adopt, construct order.
-					if (id_ctor_Landroid_os_Parcel_ == IntPtr.Zero)
-						id_ctor_Landroid_os_Parcel_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/os/Parcel;)V");
+				// The parcel goes into slot 0 as an object reference, matching
+				// (Landroid/os/Parcel;)V.
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (@in);
+				// A C# subclass gets its own Java peer built through the parcel constructor
+				// signature.
+				if (GetType () != typeof (LayoutParams)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_os_Parcel_, __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/os/Parcel;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_os_Parcel_, __args);
-				} finally {
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/os/Parcel;)V", __args);
+					return;
 				}
+
+				// Exact-type path: one lookup of the parcel constructor ID, then the same
+				// allocate, adopt, construct order.
+				if (id_ctor_Landroid_os_Parcel_ == IntPtr.Zero)
+					id_ctor_Landroid_os_Parcel_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/os/Parcel;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_os_Parcel_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_os_Parcel_, __args);
 			}
 
 			/// <summary>
@@ -460,30 +454,27 @@ namespace Com.Google.Android.Flexbox
 				if (Handle != IntPtr.Zero)
 					return;
 
-				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (source);
-					// The dollar sign in ViewGroup$LayoutParams is the JNI spelling of a nested
-					// class; the subclass path passes the same descriptor so the same Java
-					// overload runs.
-					if (GetType () != typeof (LayoutParams)) {
-						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$LayoutParams;)V", __args),
-								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$LayoutParams;)V", __args);
-						return;
-					}
-
-					// Exact-type path for the plainest copy constructor; the ID is cached after
-					// the first construction.
-					if (id_ctor_Landroid_view_ViewGroup_LayoutParams_ == IntPtr.Zero)
-						id_ctor_Landroid_view_ViewGroup_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$LayoutParams;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (source);
+				// The dollar sign in ViewGroup$LayoutParams is the JNI spelling of a nested
+				// class; the subclass path passes the same descriptor so the same Java
+				// overload runs.
+				if (GetType () != typeof (LayoutParams)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$LayoutParams;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, __args);
-				} finally {
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$LayoutParams;)V", __args);
+					return;
 				}
+
+				// Exact-type path for the plainest copy constructor; the ID is cached after
+				// the first construction.
+				if (id_ctor_Landroid_view_ViewGroup_LayoutParams_ == IntPtr.Zero)
+					id_ctor_Landroid_view_ViewGroup_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$LayoutParams;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_LayoutParams_, __args);
 			}
 
 			/// <summary>
@@ -500,29 +491,26 @@ namespace Com.Google.Android.Flexbox
 				if (Handle != IntPtr.Zero)
 					return;
 
-				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (source);
-					// Subclass path: the descriptor names ViewGroup$MarginLayoutParams, so the
-					// Java overload taking MarginLayoutParams is the one invoked.
-					if (GetType () != typeof (LayoutParams)) {
-						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$MarginLayoutParams;)V", __args),
-								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$MarginLayoutParams;)V", __args);
-						return;
-					}
-
-					// Exact-type path; the ID is stored for reuse by later MarginLayoutParams
-					// copies.
-					if (id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ == IntPtr.Zero)
-						id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$MarginLayoutParams;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (source);
+				// Subclass path: the descriptor names ViewGroup$MarginLayoutParams, so the
+				// Java overload taking MarginLayoutParams is the one invoked.
+				if (GetType () != typeof (LayoutParams)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/view/ViewGroup$MarginLayoutParams;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, __args);
-				} finally {
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/view/ViewGroup$MarginLayoutParams;)V", __args);
+					return;
 				}
+
+				// Exact-type path; the ID is stored for reuse by later MarginLayoutParams
+				// copies.
+				if (id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ == IntPtr.Zero)
+					id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/view/ViewGroup$MarginLayoutParams;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_view_ViewGroup_MarginLayoutParams_, __args);
 			}
 
 			/// <summary>
@@ -539,29 +527,26 @@ namespace Com.Google.Android.Flexbox
 				if (Handle != IntPtr.Zero)
 					return;
 
-				try {
-					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (source);
-					// Subclass path with descriptor FlexboxLayout$LayoutParams, the JNI name of
-					// this nested class.
-					if (GetType () != typeof (LayoutParams)) {
-						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "(Lcom/google/android/flexbox/FlexboxLayout$LayoutParams;)V", __args),
-								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (Handle, "(Lcom/google/android/flexbox/FlexboxLayout$LayoutParams;)V", __args);
-						return;
-					}
-
-					// Exact-type path; the source handle in slot 0 is passed to the Java copy
-					// constructor.
-					if (id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_ == IntPtr.Zero)
-						id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/google/android/flexbox/FlexboxLayout$LayoutParams;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (source);
+				// Subclass path with descriptor FlexboxLayout$LayoutParams, the JNI name of
+				// this nested class.
+				if (GetType () != typeof (LayoutParams)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_, __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Lcom/google/android/flexbox/FlexboxLayout$LayoutParams;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_, __args);
-				} finally {
+					JNIEnv.FinishCreateInstance (Handle, "(Lcom/google/android/flexbox/FlexboxLayout$LayoutParams;)V", __args);
+					return;
 				}
+
+				// Exact-type path; the source handle in slot 0 is passed to the Java copy
+				// constructor.
+				if (id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_ == IntPtr.Zero)
+					id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/google/android/flexbox/FlexboxLayout$LayoutParams;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_google_android_flexbox_FlexboxLayout_LayoutParams_, __args);
 			}
 
 			/// <summary>
@@ -575,31 +560,28 @@ namespace Com.Google.Android.Flexbox
 				if (Handle != IntPtr.Zero)
 					return;
 
-				try {
-					// Example: new LayoutParams(200, 100) stores 200 in slot 0 and 100 in slot 1;
-					// JNI matches arguments by position only, so swapping the slots would swap
-					// width and height.
-					JValue* __args = stackalloc JValue [2];
-					__args [0] = new JValue (width);
-					__args [1] = new JValue (height);
-					if (GetType () != typeof (LayoutParams)) {
-						SetHandle (
-								JNIEnv.StartCreateInstance (GetType (), "(II)V", __args),
-								JniHandleOwnership.TransferLocalRef);
-						JNIEnv.FinishCreateInstance (Handle, "(II)V", __args);
-						return;
-					}
-
-					// Exact-type path for the size constructor; the ID is fetched once and reused
-					// by later instances.
-					if (id_ctor_II == IntPtr.Zero)
-						id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+				// Example: new LayoutParams(200, 100) stores 200 in slot 0 and 100 in slot 1;
+				// JNI matches arguments by position only, so swapping the slots would swap
+				// width and height.
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (width);
+				__args [1] = new JValue (height);
+				if (GetType () != typeof (LayoutParams)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (class_ref, id_ctor_II, __args),
+							JNIEnv.StartCreateInstance (GetType (), "(II)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, __args);
-				} finally {
+					JNIEnv.FinishCreateInstance (Handle, "(II)V", __args);
+					return;
 				}
+
+				// Exact-type path for the size constructor; the ID is fetched once and reused
+				// by later instances.
+				if (id_ctor_II == IntPtr.Zero)
+					id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_II, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, __args);
 			}
 
 			/// <summary>
@@ -1770,30 +1752,27 @@ namespace Com.Google.Android.Flexbox
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				// One slot: the context, matching (Landroid/content/Context;)V.
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (context);
-				// A C# subclass of the layout gets an instance of its own Java peer class, so Java
-				// layout calls such as onLayout reach its overrides.
-				if (GetType () != typeof (FlexboxLayout)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
-					return;
-				}
-
-				// Exact-type path: allocate the Java FlexboxLayout, adopt the local reference with
-				// SetHandle, then run the constructor.
-				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
-					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			// One slot: the context, matching (Landroid/content/Context;)V.
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (context);
+			// A C# subclass of the layout gets an instance of its own Java peer class, so Java
+			// layout calls such as onLayout reach its overrides.
+			if (GetType () != typeof (FlexboxLayout)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
-			} finally {
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+				return;
 			}
+
+			// Exact-type path: allocate the Java FlexboxLayout, adopt the local reference with
+			// SetHandle, then run the constructor.
+			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
 		}
 
 		/// <summary>
@@ -1809,29 +1788,26 @@ namespace Com.Google.Android.Flexbox
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				// Slot 0 context, slot 1 attrs, in the order the Java descriptor lists them.
-				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (context);
-				__args [1] = new JValue (attrs);
-				// Subclass path with the two-argument descriptor.
-				if (GetType () != typeof (FlexboxLayout)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
-					return;
-				}
-
-				// Exact-type path; the ID is kept for later instances.
-				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
-					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+			// Slot 0 context, slot 1 attrs, in the order the Java descriptor lists them.
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (attrs);
+			// Subclass path with the two-argument descriptor.
+			if (GetType () != typeof (FlexboxLayout)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
-			} finally {
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+				return;
 			}
+
+			// Exact-type path; the ID is kept for later instances.
+			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
 		}
 
 		/// <summary>
@@ -1846,30 +1822,27 @@ namespace Com.Google.Android.Flexbox
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				JValue* __args = stackalloc JValue [3];
-				__args [0] = new JValue (context);
-				__args [1] = new JValue (attrs);
-				__args [2] = new JValue (defStyleAttr);
-				// Subclass path creates the subclass's Java peer with the three-argument
-				// signature.
-				if (GetType () != typeof (FlexboxLayout)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args),
-							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args);
-					return;
-				}
-
-				// Exact-type path; the three-argument constructor ID is looked up once.
-				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
-					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (context);
+			__args [1] = new JValue (attrs);
+			__args [2] = new JValue (defStyleAttr);
+			// Subclass path creates the subclass's Java peer with the three-argument
+			// signature.
+			if (GetType () != typeof (FlexboxLayout)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args),
+						JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args);
-			} finally {
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args);
+				return;
 			}
+
+			// Exact-type path; the three-argument constructor ID is looked up once.
+			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args);
 		}
 
 		/// <summary>
