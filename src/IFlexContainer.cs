@@ -177,43 +177,43 @@ namespace Com.Google.Android.Flexbox {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='addView' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 		[Register ("addView", "(Landroid/view/View;)V", "GetAddView_Landroid_view_View_Handler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		void AddView (global::Android.Views.View p0);
+		void AddView (global::Android.Views.View child);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='addView' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='int']]"
 		[Register ("addView", "(Landroid/view/View;I)V", "GetAddView_Landroid_view_View_IHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		void AddView (global::Android.Views.View p0, int p1);
+		void AddView (global::Android.Views.View child, int index);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='getChildHeightMeasureSpec' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[Register ("getChildHeightMeasureSpec", "(III)I", "GetGetChildHeightMeasureSpec_IIIHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		int GetChildHeightMeasureSpec (int p0, int p1, int p2);
+		int GetChildHeightMeasureSpec (int heightSpec, int padding, int childDimension);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='getChildWidthMeasureSpec' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[Register ("getChildWidthMeasureSpec", "(III)I", "GetGetChildWidthMeasureSpec_IIIHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		int GetChildWidthMeasureSpec (int p0, int p1, int p2);
+		int GetChildWidthMeasureSpec (int widthSpec, int padding, int childDimension);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='getDecorationLengthCrossAxis' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 		[Register ("getDecorationLengthCrossAxis", "(Landroid/view/View;)I", "GetGetDecorationLengthCrossAxis_Landroid_view_View_Handler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		int GetDecorationLengthCrossAxis (global::Android.Views.View p0);
+		int GetDecorationLengthCrossAxis (global::Android.Views.View view);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='getDecorationLengthMainAxis' and count(parameter)=3 and parameter[1][@type='android.view.View'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[Register ("getDecorationLengthMainAxis", "(Landroid/view/View;II)I", "GetGetDecorationLengthMainAxis_Landroid_view_View_IIHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		int GetDecorationLengthMainAxis (global::Android.Views.View p0, int p1, int p2);
+		int GetDecorationLengthMainAxis (global::Android.Views.View view, int index, int indexInFlexLine);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='getFlexItemAt' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getFlexItemAt", "(I)Landroid/view/View;", "GetGetFlexItemAt_IHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		global::Android.Views.View GetFlexItemAt (int p0);
+		global::Android.Views.View GetFlexItemAt (int index);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='getReorderedFlexItemAt' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getReorderedFlexItemAt", "(I)Landroid/view/View;", "GetGetReorderedFlexItemAt_IHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		global::Android.Views.View GetReorderedFlexItemAt (int p0);
+		global::Android.Views.View GetReorderedFlexItemAt (int index);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='onNewFlexItemAdded' and count(parameter)=4 and parameter[1][@type='android.view.View'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='com.google.android.flexbox.FlexLine']]"
 		[Register ("onNewFlexItemAdded", "(Landroid/view/View;IILcom/google/android/flexbox/FlexLine;)V", "GetOnNewFlexItemAdded_Landroid_view_View_IILcom_google_android_flexbox_FlexLine_Handler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		void OnNewFlexItemAdded (global::Android.Views.View p0, int p1, int p2, FlexLine p3);
+		void OnNewFlexItemAdded (global::Android.Views.View view, int index, int indexInFlexLine, FlexLine flexLine);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='onNewFlexLineAdded' and count(parameter)=1 and parameter[1][@type='com.google.android.flexbox.FlexLine']]"
 		[Register ("onNewFlexLineAdded", "(Lcom/google/android/flexbox/FlexLine;)V", "GetOnNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_Handler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		void OnNewFlexLineAdded (FlexLine p0);
+		void OnNewFlexLineAdded (FlexLine flexLine);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='removeAllViews' and count(parameter)=0]"
 		[Register ("removeAllViews", "()V", "GetRemoveAllViewsHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
@@ -221,11 +221,11 @@ namespace Com.Google.Android.Flexbox {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='removeViewAt' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("removeViewAt", "(I)V", "GetRemoveViewAt_IHandler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		void RemoveViewAt (int p0);
+		void RemoveViewAt (int index);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.flexbox']/interface[@name='FlexContainer']/method[@name='updateViewCache' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='android.view.View']]"
 		[Register ("updateViewCache", "(ILandroid/view/View;)V", "GetUpdateViewCache_ILandroid_view_View_Handler:Com.Google.Android.Flexbox.IFlexContainerInvoker, FlexboxLayout.Droid.Bindings")]
-		void UpdateViewCache (int p0, global::Android.Views.View p1);
+		void UpdateViewCache (int position, global::Android.Views.View view);
 
 	}
 }

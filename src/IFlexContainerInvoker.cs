@@ -137,10 +137,10 @@ namespace Com.Google.Android.Flexbox
         /// <summary>
         /// The int from Java is passed through unchanged; no range check is made on this side.
         /// </summary>
-        static void n_SetAlignContent_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static void n_SetAlignContent_I (IntPtr jnienv, IntPtr native__this, int alignContent)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            __this.AlignContent = p0;
+            __this.AlignContent = alignContent;
         }
 #pragma warning restore 0169
 
@@ -193,10 +193,10 @@ namespace Com.Google.Android.Flexbox
             return cb_setAlignItems_I;
         }
 
-        static void n_SetAlignItems_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static void n_SetAlignItems_I (IntPtr jnienv, IntPtr native__this, int alignItems)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            __this.AlignItems = p0;
+            __this.AlignItems = alignItems;
         }
 #pragma warning restore 0169
 
@@ -242,10 +242,10 @@ namespace Com.Google.Android.Flexbox
             return cb_setFlexDirection_I;
         }
 
-        static void n_SetFlexDirection_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static void n_SetFlexDirection_I (IntPtr jnienv, IntPtr native__this, int flexDirection)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            __this.FlexDirection = p0;
+            __this.FlexDirection = flexDirection;
         }
 #pragma warning restore 0169
 
@@ -322,14 +322,14 @@ namespace Com.Google.Android.Flexbox
             return cb_setFlexLines_Ljava_util_List_;
         }
 
-        static void n_SetFlexLines_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_SetFlexLines_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_flexLines)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The incoming list reference belongs to the Java caller, so it is wrapped without
             // taking ownership. The resulting IList reads through to the Java list rather than
             // copying it.
-            global::System.Collections.Generic.IList<global::Com.Google.Android.Flexbox.FlexLine> p0 = global::Android.Runtime.JavaList<global::Com.Google.Android.Flexbox.FlexLine>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-            __this.FlexLines = p0;
+            global::System.Collections.Generic.IList<global::Com.Google.Android.Flexbox.FlexLine> flexLines = global::Android.Runtime.JavaList<global::Com.Google.Android.Flexbox.FlexLine>.FromJniHandle (native_flexLines, JniHandleOwnership.DoNotTransfer);
+            __this.FlexLines = flexLines;
         }
 #pragma warning restore 0169
 
@@ -410,10 +410,10 @@ namespace Com.Google.Android.Flexbox
             return cb_setFlexWrap_I;
         }
 
-        static void n_SetFlexWrap_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static void n_SetFlexWrap_I (IntPtr jnienv, IntPtr native__this, int flexWrap)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            __this.FlexWrap = p0;
+            __this.FlexWrap = flexWrap;
         }
 #pragma warning restore 0169
 
@@ -486,10 +486,10 @@ namespace Com.Google.Android.Flexbox
             return cb_setJustifyContent_I;
         }
 
-        static void n_SetJustifyContent_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static void n_SetJustifyContent_I (IntPtr jnienv, IntPtr native__this, int justifyContent)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            __this.JustifyContent = p0;
+            __this.JustifyContent = justifyContent;
         }
 #pragma warning restore 0169
 
@@ -560,10 +560,10 @@ namespace Com.Google.Android.Flexbox
             return cb_setMaxLine_I;
         }
 
-        static void n_SetMaxLine_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static void n_SetMaxLine_I (IntPtr jnienv, IntPtr native__this, int maxLine)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            __this.MaxLine = p0;
+            __this.MaxLine = maxLine;
         }
 #pragma warning restore 0169
 
@@ -772,23 +772,23 @@ namespace Com.Google.Android.Flexbox
         /// Java passes a child view reference it still owns, so it is wrapped with DoNotTransfer
         /// before being forwarded.
         /// </summary>
-        static void n_AddView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_AddView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_child)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-            __this.AddView (p0);
+            global::Android.Views.View child = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_child, JniHandleOwnership.DoNotTransfer);
+            __this.AddView (child);
         }
 #pragma warning restore 0169
 
 		IntPtr id_addView_Landroid_view_View_;
-		public unsafe void AddView (global::Android.Views.View p0)
+		public unsafe void AddView (global::Android.Views.View child)
 		{
 			if (id_addView_Landroid_view_View_ == IntPtr.Zero)
 				id_addView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "addView", "(Landroid/view/View;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A JValue built from a managed View carries that view's Java handle. The view is
 			// passed by reference, not copied.
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (child);
 			JNIEnv.CallVoidMethod  (Handle, id_addView_Landroid_view_View_, __args);
 		}
 
@@ -801,11 +801,11 @@ namespace Com.Google.Android.Flexbox
             return cb_addView_Landroid_view_View_I;
         }
 
-        static void n_AddView_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+        static void n_AddView_Landroid_view_View_I (IntPtr jnienv, IntPtr native__this, IntPtr native_child, int index)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-            __this.AddView (p0, p1);
+            global::Android.Views.View child = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_child, JniHandleOwnership.DoNotTransfer);
+            __this.AddView (child, index);
         }
 #pragma warning restore 0169
 
@@ -814,13 +814,13 @@ namespace Com.Google.Android.Flexbox
 		/// Overload mapped to addView(View, int), with the view first and the int second. The order
 		/// of the JValue slots follows the descriptor "(Landroid/view/View;I)V".
 		/// </summary>
-		public unsafe void AddView (global::Android.Views.View p0, int p1)
+		public unsafe void AddView (global::Android.Views.View child, int index)
 		{
 			if (id_addView_Landroid_view_View_I == IntPtr.Zero)
 				id_addView_Landroid_view_View_I = JNIEnv.GetMethodID (class_ref, "addView", "(Landroid/view/View;I)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
+			__args [0] = new JValue (child);
+			__args [1] = new JValue (index);
 			JNIEnv.CallVoidMethod  (Handle, id_addView_Landroid_view_View_I, __args);
 		}
 
@@ -837,23 +837,23 @@ namespace Com.Google.Android.Flexbox
         /// The three ints arrive in the order they are declared in Java and are forwarded in that
         /// same order. Swapping any two would change the result without raising an error.
         /// </summary>
-        static int n_GetChildHeightMeasureSpec_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2)
+        static int n_GetChildHeightMeasureSpec_III (IntPtr jnienv, IntPtr native__this, int heightSpec, int padding, int childDimension)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.GetChildHeightMeasureSpec (p0, p1, p2);
+            return __this.GetChildHeightMeasureSpec (heightSpec, padding, childDimension);
         }
 #pragma warning restore 0169
 
 		IntPtr id_getChildHeightMeasureSpec_III;
-		public unsafe int GetChildHeightMeasureSpec (int p0, int p1, int p2)
+		public unsafe int GetChildHeightMeasureSpec (int heightSpec, int padding, int childDimension)
 		{
 			if (id_getChildHeightMeasureSpec_III == IntPtr.Zero)
 				id_getChildHeightMeasureSpec_III = JNIEnv.GetMethodID (class_ref, "getChildHeightMeasureSpec", "(III)I");
-			// Three slots for "(III)I". Slot n holds parameter pn.
+			// Three slots for "(III)I", one per parameter in order.
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
+			__args [0] = new JValue (heightSpec);
+			__args [1] = new JValue (padding);
+			__args [2] = new JValue (childDimension);
 			return JNIEnv.CallIntMethod  (Handle, id_getChildHeightMeasureSpec_III, __args);
 		}
 
@@ -866,22 +866,22 @@ namespace Com.Google.Android.Flexbox
             return cb_getChildWidthMeasureSpec_III;
         }
 
-        static int n_GetChildWidthMeasureSpec_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2)
+        static int n_GetChildWidthMeasureSpec_III (IntPtr jnienv, IntPtr native__this, int widthSpec, int padding, int childDimension)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return __this.GetChildWidthMeasureSpec (p0, p1, p2);
+            return __this.GetChildWidthMeasureSpec (widthSpec, padding, childDimension);
         }
 #pragma warning restore 0169
 
 		IntPtr id_getChildWidthMeasureSpec_III;
-		public unsafe int GetChildWidthMeasureSpec (int p0, int p1, int p2)
+		public unsafe int GetChildWidthMeasureSpec (int widthSpec, int padding, int childDimension)
 		{
 			if (id_getChildWidthMeasureSpec_III == IntPtr.Zero)
 				id_getChildWidthMeasureSpec_III = JNIEnv.GetMethodID (class_ref, "getChildWidthMeasureSpec", "(III)I");
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
+			__args [0] = new JValue (widthSpec);
+			__args [1] = new JValue (padding);
+			__args [2] = new JValue (childDimension);
 			return JNIEnv.CallIntMethod  (Handle, id_getChildWidthMeasureSpec_III, __args);
 		}
 
@@ -894,22 +894,22 @@ namespace Com.Google.Android.Flexbox
             return cb_getDecorationLengthCrossAxis_Landroid_view_View_;
         }
 
-        static int n_GetDecorationLengthCrossAxis_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static int n_GetDecorationLengthCrossAxis_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
+            global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
             // The int goes back to Java as is.
-            return __this.GetDecorationLengthCrossAxis (p0);
+            return __this.GetDecorationLengthCrossAxis (view);
         }
 #pragma warning restore 0169
 
 		IntPtr id_getDecorationLengthCrossAxis_Landroid_view_View_;
-		public unsafe int GetDecorationLengthCrossAxis (global::Android.Views.View p0)
+		public unsafe int GetDecorationLengthCrossAxis (global::Android.Views.View view)
 		{
 			if (id_getDecorationLengthCrossAxis_Landroid_view_View_ == IntPtr.Zero)
 				id_getDecorationLengthCrossAxis_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getDecorationLengthCrossAxis", "(Landroid/view/View;)I");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (view);
 			return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthCrossAxis_Landroid_view_View_, __args);
 		}
 
@@ -922,23 +922,23 @@ namespace Com.Google.Android.Flexbox
             return cb_getDecorationLengthMainAxis_Landroid_view_View_II;
         }
 
-        static int n_GetDecorationLengthMainAxis_Landroid_view_View_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2)
+        static int n_GetDecorationLengthMainAxis_Landroid_view_View_II (IntPtr jnienv, IntPtr native__this, IntPtr native_view, int index, int indexInFlexLine)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-            return __this.GetDecorationLengthMainAxis (p0, p1, p2);
+            global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+            return __this.GetDecorationLengthMainAxis (view, index, indexInFlexLine);
         }
 #pragma warning restore 0169
 
 		IntPtr id_getDecorationLengthMainAxis_Landroid_view_View_II;
-		public unsafe int GetDecorationLengthMainAxis (global::Android.Views.View p0, int p1, int p2)
+		public unsafe int GetDecorationLengthMainAxis (global::Android.Views.View view, int index, int indexInFlexLine)
 		{
 			if (id_getDecorationLengthMainAxis_Landroid_view_View_II == IntPtr.Zero)
 				id_getDecorationLengthMainAxis_Landroid_view_View_II = JNIEnv.GetMethodID (class_ref, "getDecorationLengthMainAxis", "(Landroid/view/View;II)I");
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
+			__args [0] = new JValue (view);
+			__args [1] = new JValue (index);
+			__args [2] = new JValue (indexInFlexLine);
 			return JNIEnv.CallIntMethod  (Handle, id_getDecorationLengthMainAxis_Landroid_view_View_II, __args);
 		}
 
@@ -951,22 +951,22 @@ namespace Com.Google.Android.Flexbox
             return cb_getFlexItemAt_I;
         }
 
-        static IntPtr n_GetFlexItemAt_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static IntPtr n_GetFlexItemAt_I (IntPtr jnienv, IntPtr native__this, int index)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The returned View becomes a fresh local reference owned by the Java caller. The
             // managed view keeps its own reference.
-            return JNIEnv.ToLocalJniHandle (__this.GetFlexItemAt (p0));
+            return JNIEnv.ToLocalJniHandle (__this.GetFlexItemAt (index));
         }
 #pragma warning restore 0169
 
 		IntPtr id_getFlexItemAt_I;
-		public unsafe global::Android.Views.View GetFlexItemAt (int p0)
+		public unsafe global::Android.Views.View GetFlexItemAt (int index)
 		{
 			if (id_getFlexItemAt_I == IntPtr.Zero)
 				id_getFlexItemAt_I = JNIEnv.GetMethodID (class_ref, "getFlexItemAt", "(I)Landroid/view/View;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (index);
 			// The view reference returned by Java is handed to GetObject with TransferLocalRef, so
 			// the resulting managed View owns and frees it.
 			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getFlexItemAt_I, __args), JniHandleOwnership.TransferLocalRef);
@@ -981,20 +981,20 @@ namespace Com.Google.Android.Flexbox
             return cb_getReorderedFlexItemAt_I;
         }
 
-        static IntPtr n_GetReorderedFlexItemAt_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static IntPtr n_GetReorderedFlexItemAt_I (IntPtr jnienv, IntPtr native__this, int index)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            return JNIEnv.ToLocalJniHandle (__this.GetReorderedFlexItemAt (p0));
+            return JNIEnv.ToLocalJniHandle (__this.GetReorderedFlexItemAt (index));
         }
 #pragma warning restore 0169
 
 		IntPtr id_getReorderedFlexItemAt_I;
-		public unsafe global::Android.Views.View GetReorderedFlexItemAt (int p0)
+		public unsafe global::Android.Views.View GetReorderedFlexItemAt (int index)
 		{
 			if (id_getReorderedFlexItemAt_I == IntPtr.Zero)
 				id_getReorderedFlexItemAt_I = JNIEnv.GetMethodID (class_ref, "getReorderedFlexItemAt", "(I)Landroid/view/View;");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (index);
 			// Same ownership as GetFlexItemAt. The index is passed straight to Java and is not
 			// checked against FlexItemCount here.
 			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getReorderedFlexItemAt_I, __args), JniHandleOwnership.TransferLocalRef);
@@ -1013,27 +1013,27 @@ namespace Com.Google.Android.Flexbox
         /// Four arguments from Java: a view, two ints and a FlexLine. Both object references stay
         /// owned by the caller, hence DoNotTransfer on each.
         /// </summary>
-        static void n_OnNewFlexItemAdded_Landroid_view_View_IILcom_google_android_flexbox_FlexLine_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
+        static void n_OnNewFlexItemAdded_Landroid_view_View_IILcom_google_android_flexbox_FlexLine_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view, int index, int indexInFlexLine, IntPtr native_flexLine)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
-            global::Com.Google.Android.Flexbox.FlexLine p3 = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexLine> (native_p3, JniHandleOwnership.DoNotTransfer);
-            __this.OnNewFlexItemAdded (p0, p1, p2, p3);
+            global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+            global::Com.Google.Android.Flexbox.FlexLine flexLine = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexLine> (native_flexLine, JniHandleOwnership.DoNotTransfer);
+            __this.OnNewFlexItemAdded (view, index, indexInFlexLine, flexLine);
         }
 #pragma warning restore 0169
 
 		IntPtr id_onNewFlexItemAdded_Landroid_view_View_IILcom_google_android_flexbox_FlexLine_;
-		public unsafe void OnNewFlexItemAdded (global::Android.Views.View p0, int p1, int p2, global::Com.Google.Android.Flexbox.FlexLine p3)
+		public unsafe void OnNewFlexItemAdded (global::Android.Views.View view, int index, int indexInFlexLine, global::Com.Google.Android.Flexbox.FlexLine flexLine)
 		{
 			if (id_onNewFlexItemAdded_Landroid_view_View_IILcom_google_android_flexbox_FlexLine_ == IntPtr.Zero)
 				id_onNewFlexItemAdded_Landroid_view_View_IILcom_google_android_flexbox_FlexLine_ = JNIEnv.GetMethodID (class_ref, "onNewFlexItemAdded", "(Landroid/view/View;IILcom/google/android/flexbox/FlexLine;)V");
 			// Four slots in descriptor order: view, int, int, FlexLine. A reordering here would
 			// still compile but would hand Java mismatched types.
 			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (p2);
-			__args [3] = new JValue (p3);
+			__args [0] = new JValue (view);
+			__args [1] = new JValue (index);
+			__args [2] = new JValue (indexInFlexLine);
+			__args [3] = new JValue (flexLine);
 			JNIEnv.CallVoidMethod  (Handle, id_onNewFlexItemAdded_Landroid_view_View_IILcom_google_android_flexbox_FlexLine_, __args);
 		}
 
@@ -1046,22 +1046,22 @@ namespace Com.Google.Android.Flexbox
             return cb_onNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_;
         }
 
-        static void n_OnNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        static void n_OnNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_ (IntPtr jnienv, IntPtr native__this, IntPtr native_flexLine)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The FlexLine reference is borrowed from the Java caller and is not released here.
-            global::Com.Google.Android.Flexbox.FlexLine p0 = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexLine> (native_p0, JniHandleOwnership.DoNotTransfer);
-            __this.OnNewFlexLineAdded (p0);
+            global::Com.Google.Android.Flexbox.FlexLine flexLine = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.FlexLine> (native_flexLine, JniHandleOwnership.DoNotTransfer);
+            __this.OnNewFlexLineAdded (flexLine);
         }
 #pragma warning restore 0169
 
 		IntPtr id_onNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_;
-		public unsafe void OnNewFlexLineAdded (global::Com.Google.Android.Flexbox.FlexLine p0)
+		public unsafe void OnNewFlexLineAdded (global::Com.Google.Android.Flexbox.FlexLine flexLine)
 		{
 			if (id_onNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_ == IntPtr.Zero)
 				id_onNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_ = JNIEnv.GetMethodID (class_ref, "onNewFlexLineAdded", "(Lcom/google/android/flexbox/FlexLine;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (flexLine);
 			JNIEnv.CallVoidMethod  (Handle, id_onNewFlexLineAdded_Lcom_google_android_flexbox_FlexLine_, __args);
 		}
 
@@ -1100,22 +1100,22 @@ namespace Com.Google.Android.Flexbox
             return cb_removeViewAt_I;
         }
 
-        static void n_RemoveViewAt_I (IntPtr jnienv, IntPtr native__this, int p0)
+        static void n_RemoveViewAt_I (IntPtr jnienv, IntPtr native__this, int index)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            __this.RemoveViewAt (p0);
+            __this.RemoveViewAt (index);
         }
 #pragma warning restore 0169
 
 		IntPtr id_removeViewAt_I;
-		public unsafe void RemoveViewAt (int p0)
+		public unsafe void RemoveViewAt (int index)
 		{
 			if (id_removeViewAt_I == IntPtr.Zero)
 				id_removeViewAt_I = JNIEnv.GetMethodID (class_ref, "removeViewAt", "(I)V");
 			// The index goes to Java unchecked. Any out-of-range handling happens on the Java
 			// side.
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (index);
 			JNIEnv.CallVoidMethod  (Handle, id_removeViewAt_I, __args);
 		}
 
@@ -1129,26 +1129,26 @@ namespace Com.Google.Android.Flexbox
         }
 
         /// <summary>
-        /// Java's argument order is (int, View). The int is p0 and the view is p1, the reverse of
-        /// the addView overload.
+        /// Java's argument order is (int, View): the position comes first and the view second, the
+        /// reverse of the addView overload.
         /// </summary>
-        static void n_UpdateViewCache_ILandroid_view_View_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
+        static void n_UpdateViewCache_ILandroid_view_View_ (IntPtr jnienv, IntPtr native__this, int position, IntPtr native_view)
         {
             global::Com.Google.Android.Flexbox.IFlexContainer __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexContainer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            global::Android.Views.View p1 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p1, JniHandleOwnership.DoNotTransfer);
-            __this.UpdateViewCache (p0, p1);
+            global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+            __this.UpdateViewCache (position, view);
         }
 #pragma warning restore 0169
 
 		IntPtr id_updateViewCache_ILandroid_view_View_;
-		public unsafe void UpdateViewCache (int p0, global::Android.Views.View p1)
+		public unsafe void UpdateViewCache (int position, global::Android.Views.View view)
 		{
 			if (id_updateViewCache_ILandroid_view_View_ == IntPtr.Zero)
 				id_updateViewCache_ILandroid_view_View_ = JNIEnv.GetMethodID (class_ref, "updateViewCache", "(ILandroid/view/View;)V");
 			// Slot 0 holds the int and slot 1 the view, matching "(ILandroid/view/View;)V".
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
+			__args [0] = new JValue (position);
+			__args [1] = new JValue (view);
 			JNIEnv.CallVoidMethod  (Handle, id_updateViewCache_ILandroid_view_View_, __args);
 		}
 

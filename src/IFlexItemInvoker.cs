@@ -274,11 +274,11 @@ namespace Com.Google.Android.Flexbox
 			return cb_setAlignSelf_I;
 		}
 
-		static void n_SetAlignSelf_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetAlignSelf_I (IntPtr jnienv, IntPtr native__this, int alignSelf)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The int from Java is passed unchanged to the managed setter.
-			__this.AlignSelf = p0;
+			__this.AlignSelf = alignSelf;
 		}
 
 		static Delegate? cb_getFlexBasisPercent;
@@ -303,10 +303,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setFlexBasisPercent_F;
 		}
 
-		static void n_SetFlexBasisPercent_F (IntPtr jnienv, IntPtr native__this, float p0)
+		static void n_SetFlexBasisPercent_F (IntPtr jnienv, IntPtr native__this, float flexBasisPercent)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.FlexBasisPercent = p0;
+			__this.FlexBasisPercent = flexBasisPercent;
 		}
 
 		static Delegate? cb_getFlexGrow;
@@ -331,10 +331,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setFlexGrow_F;
 		}
 
-		static void n_SetFlexGrow_F (IntPtr jnienv, IntPtr native__this, float p0)
+		static void n_SetFlexGrow_F (IntPtr jnienv, IntPtr native__this, float flexGrow)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.FlexGrow = p0;
+			__this.FlexGrow = flexGrow;
 		}
 
 		static Delegate? cb_getFlexShrink;
@@ -359,10 +359,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setFlexShrink_F;
 		}
 
-		static void n_SetFlexShrink_F (IntPtr jnienv, IntPtr native__this, float p0)
+		static void n_SetFlexShrink_F (IntPtr jnienv, IntPtr native__this, float flexShrink)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.FlexShrink = p0;
+			__this.FlexShrink = flexShrink;
 		}
 
 		static Delegate? cb_getHeight;
@@ -387,10 +387,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setHeight_I;
 		}
 
-		static void n_SetHeight_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetHeight_I (IntPtr jnienv, IntPtr native__this, int height)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.Height = p0;
+			__this.Height = height;
 		}
 
 		static Delegate? cb_getMarginBottom;
@@ -499,10 +499,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setMaxHeight_I;
 		}
 
-		static void n_SetMaxHeight_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetMaxHeight_I (IntPtr jnienv, IntPtr native__this, int maxHeight)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.MaxHeight = p0;
+			__this.MaxHeight = maxHeight;
 		}
 
 		static Delegate? cb_getMaxWidth;
@@ -527,10 +527,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setMaxWidth_I;
 		}
 
-		static void n_SetMaxWidth_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetMaxWidth_I (IntPtr jnienv, IntPtr native__this, int maxWidth)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.MaxWidth = p0;
+			__this.MaxWidth = maxWidth;
 		}
 
 		static Delegate? cb_getMinHeight;
@@ -555,10 +555,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setMinHeight_I;
 		}
 
-		static void n_SetMinHeight_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetMinHeight_I (IntPtr jnienv, IntPtr native__this, int minHeight)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.MinHeight = p0;
+			__this.MinHeight = minHeight;
 		}
 
 		static Delegate? cb_getMinWidth;
@@ -583,10 +583,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setMinWidth_I;
 		}
 
-		static void n_SetMinWidth_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetMinWidth_I (IntPtr jnienv, IntPtr native__this, int minWidth)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.MinWidth = p0;
+			__this.MinWidth = minWidth;
 		}
 
 		static Delegate? cb_getOrder;
@@ -611,10 +611,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setOrder_I;
 		}
 
-		static void n_SetOrder_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetOrder_I (IntPtr jnienv, IntPtr native__this, int order)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.Order = p0;
+			__this.Order = order;
 		}
 
 		static Delegate? cb_getWidth;
@@ -639,10 +639,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setWidth_I;
 		}
 
-		static void n_SetWidth_I (IntPtr jnienv, IntPtr native__this, int p0)
+		static void n_SetWidth_I (IntPtr jnienv, IntPtr native__this, int width)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.Width = p0;
+			__this.Width = width;
 		}
 
 		static Delegate? cb_isWrapBefore;
@@ -670,10 +670,10 @@ namespace Com.Google.Android.Flexbox
 			return cb_setWrapBefore_Z;
 		}
 
-		static void n_SetWrapBefore_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		static void n_SetWrapBefore_Z (IntPtr jnienv, IntPtr native__this, bool wrapBefore)
 		{
 			global::Com.Google.Android.Flexbox.IFlexItem? __this = global::Java.Lang.Object.GetObject<global::Com.Google.Android.Flexbox.IFlexItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.WrapBefore = p0;
+			__this.WrapBefore = wrapBefore;
 		}
 
 		/// <summary>
