@@ -28,7 +28,7 @@ namespace Com.Google.Android.Flexbox
 			/// </summary>
 			public static class InterfaceConsts {
 
-				// The following are fields from: com.google.android.flexbox.IFlexItem
+				// The following are fields from: com.google.android.flexbox.FlexItem
 
 				[Register ("FLEX_BASIS_PERCENT_DEFAULT")]
 				public const float FlexBasisPercentDefault = -1.0f;
